@@ -29,6 +29,28 @@ enum {
     ERR_INVALID_NAME = -1003,
 };
 
+/* The attribute ids that the configure calls write. */
+enum {
+    ATTR_CENTER_FREQUENCY = 0x00C00001,
+    ATTR_REFERENCE_LEVEL = 0x00C00002,
+    ATTR_EXTERNAL_ATTENUATION = 0x00C00003,
+    ATTR_TRIGGER_TYPE = 0x00C00004,
+    ATTR_DIGITAL_EDGE_TRIGGER_SOURCE = 0x00C00005,
+    ATTR_DIGITAL_EDGE_TRIGGER_EDGE = 0x00C00006,
+    ATTR_IQ_POWER_EDGE_TRIGGER_SOURCE = 0x00C00007,
+    ATTR_IQ_POWER_EDGE_TRIGGER_LEVEL = 0x00C00008,
+    ATTR_IQ_POWER_EDGE_TRIGGER_SLOPE = 0x00C00009,
+    ATTR_TRIGGER_DELAY = 0x00C0000A,
+    ATTR_TRIGGER_MINIMUM_QUIET_TIME_MODE = 0x00C0000B,
+    ATTR_TRIGGER_MINIMUM_QUIET_TIME_DURATION = 0x00C0000C,
+    ATTR_REFERENCE_LEVEL_UNITS = 0x00C00FFE,
+    ATTR_IQ_POWER_EDGE_TRIGGER_LEVEL_TYPE = 0x00C00FFF,
+    ATTR_PULSE_MEASUREMENT_ENABLED = 0x00C01000,
+    ATTR_PULSE_ALL_TRACES_ENABLED = 0x00C0100E,
+};
+
+enum { TRIGGER_NONE, TRIGGER_DIGITAL_EDGE, TRIGGER_IQ_POWER_EDGE, TRIGGER_SOFTWARE };
+
 static const struct { int32_t code; const char *text; } error_texts[] = {
     { 0, "No error." },
     { ERR_INVALID_SESSION, "The session is not open." },
@@ -82,6 +104,11 @@ static char last_text[TEXT_SIZE];
     pthread_mutex_lock(&lock); \
     Session *s = session_of(h); \
     if (!s) { status = fail(NULL, ERR_INVALID_SESSION, "The session %ld is not open.", (long)(h)); goto done; }
+/* Opens the body of an entry point that acts on what the selector picks: the Target t. */
+#define BEGIN_SELECTOR(h, selector) \
+    BEGIN(h); \
+    Target t; \
+    if ((status = resolve(s, selector, &t)) != 0) goto done;
 #define END \
     done: pthread_mutex_unlock(&lock); \
     return status;
@@ -139,6 +166,17 @@ static Signal *find_signal(Session *s, const char *name)
     return NULL;
 }
 
+/* The signal of that name; when there is none, the failure is recorded in *status. */
+static Signal *existing_signal(Session *s, const char *name, int32_t *status)
+{
+    Signal *g = find_signal(s, name);
+    if (!g) {
+        name = without_signal_prefix(name ? name : "");
+        *status = fail(s, ERR_SIGNAL_MISSING, "The signal '%s' does not exist.", *name ? name : "(default)");
+    }
+    return g;
+}
+
 static int32_t create_signal(Session *s, const char *name, int32_t personality)
 {
     name = without_signal_prefix(name ? name : "");
@@ -191,11 +229,9 @@ static int32_t resolve(Session *s, const char *selector, Target *t)
             snprintf(t->key + used, TEXT_SIZE - used, "%s%s", used ? "/" : "", part);
         }
     }
-    t->signal = find_signal(s, signal_name);
-    if (!t->signal)
-        return fail(s, ERR_SIGNAL_MISSING, "The signal '%s' does not exist.",
-                    *without_signal_prefix(signal_name) ? without_signal_prefix(signal_name) : "(default)");
-    return 0;
+    int32_t status = 0;
+    t->signal = existing_signal(s, signal_name, &status);
+    return status;
 }
 
 /* A selector without a result part reads configuration and the default result alike: their ids differ. */
@@ -237,6 +273,18 @@ static double read_value(const Target *t, int32_t id)
 {
     Attr **a = find_attr(t, id);
     return a && (*a)->count > 0 ? (*a)->values[0] : 0;
+}
+
+static void set_number(const Target *t, int32_t id, double value)
+{
+    write_values(t, id, &value, 1);
+}
+
+static void set_text(const Target *t, int32_t id, const char *text)
+{
+    Attr *a = attr_for_write(t, id);
+    free(a->text);
+    a->text = strdup(text ? text : "");
 }
 
 /* Sessions, for the session stand-in */
@@ -303,86 +351,64 @@ EXPORT int32_t RFmxPulse_CreateSignalConfiguration(intptr_t h, const char *name)
 
 EXPORT int32_t RFmxPulse_SetAttributeI32(intptr_t h, const char *selector, int32_t id, int32_t value)
 {
-    BEGIN(h);
-    Target t;
-    double v = value;
-    if ((status = resolve(s, selector, &t)) == 0)
-        write_values(&t, id, &v, 1);
+    BEGIN_SELECTOR(h, selector);
+    set_number(&t, id, value);
     END;
 }
 
 EXPORT int32_t RFmxPulse_SetAttributeF64(intptr_t h, const char *selector, int32_t id, double value)
 {
-    BEGIN(h);
-    Target t;
-    if ((status = resolve(s, selector, &t)) == 0)
-        write_values(&t, id, &value, 1);
+    BEGIN_SELECTOR(h, selector);
+    set_number(&t, id, value);
     END;
 }
 
 EXPORT int32_t RFmxPulse_SetAttributeString(intptr_t h, const char *selector, int32_t id, const char *value)
 {
-    BEGIN(h);
-    Target t;
-    if ((status = resolve(s, selector, &t)) == 0) {
-        Attr *a = attr_for_write(&t, id);
-        free(a->text);
-        a->text = strdup(value ? value : "");
-    }
+    BEGIN_SELECTOR(h, selector);
+    set_text(&t, id, value);
     END;
 }
 
 EXPORT int32_t RFmxPulse_SetAttributeI32Array(intptr_t h, const char *selector, int32_t id, const int32_t *values, int32_t size)
 {
-    BEGIN(h);
-    Target t;
-    if ((status = resolve(s, selector, &t)) == 0) {
-        double *copy = malloc(sizeof(double) * (size_t)(size > 0 ? size : 1));
-        for (int32_t i = 0; i < size; i++)
-            copy[i] = values[i];
-        write_values(&t, id, copy, size);
-        free(copy);
-    }
+    BEGIN_SELECTOR(h, selector);
+    double *copy = malloc(sizeof(double) * (size_t)(size > 0 ? size : 1));
+    for (int32_t i = 0; i < size; i++)
+        copy[i] = values[i];
+    write_values(&t, id, copy, size);
+    free(copy);
     END;
 }
 
 EXPORT int32_t RFmxPulse_SetAttributeF64Array(intptr_t h, const char *selector, int32_t id, const double *values, int32_t size)
 {
-    BEGIN(h);
-    Target t;
-    if ((status = resolve(s, selector, &t)) == 0)
-        write_values(&t, id, values, size);
+    BEGIN_SELECTOR(h, selector);
+    write_values(&t, id, values, size);
     END;
 }
 
 EXPORT int32_t RFmxPulse_GetAttributeI32(intptr_t h, const char *selector, int32_t id, int32_t *value)
 {
     *value = 0;
-    BEGIN(h);
-    Target t;
-    if ((status = resolve(s, selector, &t)) == 0)
-        *value = (int32_t)read_value(&t, id);
+    BEGIN_SELECTOR(h, selector);
+    *value = (int32_t)read_value(&t, id);
     END;
 }
 
 EXPORT int32_t RFmxPulse_GetAttributeF64(intptr_t h, const char *selector, int32_t id, double *value)
 {
     *value = 0;
-    BEGIN(h);
-    Target t;
-    if ((status = resolve(s, selector, &t)) == 0)
-        *value = read_value(&t, id);
+    BEGIN_SELECTOR(h, selector);
+    *value = read_value(&t, id);
     END;
 }
 
 EXPORT int32_t RFmxPulse_GetAttributeString(intptr_t h, const char *selector, int32_t id, int32_t size, char *value)
 {
-    BEGIN(h);
-    Target t;
-    if ((status = resolve(s, selector, &t)) == 0) {
-        Attr **a = find_attr(&t, id);
-        status = copy_text(a && (*a)->text ? (*a)->text : "", size, value);
-    }
+    BEGIN_SELECTOR(h, selector);
+    Attr **a = find_attr(&t, id);
+    status = copy_text(a && (*a)->text ? (*a)->text : "", size, value);
     END;
 }
 
@@ -398,28 +424,187 @@ static const double *array_values(const Target *t, int32_t id, int32_t size, int
 EXPORT int32_t RFmxPulse_GetAttributeI32Array(intptr_t h, const char *selector, int32_t id, int32_t *values, int32_t size, int32_t *actual_size)
 {
     *actual_size = 0;
-    BEGIN(h);
-    Target t;
+    BEGIN_SELECTOR(h, selector);
     int32_t count;
-    if ((status = resolve(s, selector, &t)) == 0) {
-        const double *stored = array_values(&t, id, size, actual_size, &count);
-        for (int32_t i = 0; values && i < count; i++)
-            values[i] = (int32_t)stored[i];
-    }
+    const double *stored = array_values(&t, id, size, actual_size, &count);
+    for (int32_t i = 0; values && i < count; i++)
+        values[i] = (int32_t)stored[i];
     END;
 }
 
 EXPORT int32_t RFmxPulse_GetAttributeF64Array(intptr_t h, const char *selector, int32_t id, double *values, int32_t size, int32_t *actual_size)
 {
     *actual_size = 0;
-    BEGIN(h);
-    Target t;
+    BEGIN_SELECTOR(h, selector);
     int32_t count;
-    if ((status = resolve(s, selector, &t)) == 0) {
-        const double *stored = array_values(&t, id, size, actual_size, &count);
-        if (values && count > 0)
-            memcpy(values, stored, sizeof(double) * (size_t)count);
+    const double *stored = array_values(&t, id, size, actual_size, &count);
+    if (values && count > 0)
+        memcpy(values, stored, sizeof(double) * (size_t)count);
+    END;
+}
+
+/* Configuration */
+
+EXPORT int32_t RFmxPulse_CfgFrequency(intptr_t h, const char *selector, double center_frequency)
+{
+    BEGIN_SELECTOR(h, selector);
+    set_number(&t, ATTR_CENTER_FREQUENCY, center_frequency);
+    END;
+}
+
+EXPORT int32_t RFmxPulse_CfgReferenceLevel(intptr_t h, const char *selector, double reference_level)
+{
+    BEGIN_SELECTOR(h, selector);
+    set_number(&t, ATTR_REFERENCE_LEVEL, reference_level);
+    END;
+}
+
+EXPORT int32_t RFmxPulse_CfgExternalAttenuation(intptr_t h, const char *selector, double external_attenuation)
+{
+    BEGIN_SELECTOR(h, selector);
+    set_number(&t, ATTR_EXTERNAL_ATTENUATION, external_attenuation);
+    END;
+}
+
+EXPORT int32_t RFmxPulse_CfgRF(intptr_t h, const char *selector, double center_frequency, double reference_level, double external_attenuation)
+{
+    BEGIN_SELECTOR(h, selector);
+    set_number(&t, ATTR_CENTER_FREQUENCY, center_frequency);
+    set_number(&t, ATTR_REFERENCE_LEVEL, reference_level);
+    set_number(&t, ATTR_EXTERNAL_ATTENUATION, external_attenuation);
+    END;
+}
+
+EXPORT int32_t RFmxPulse_CfgReferenceLevelUnits(intptr_t h, const char *selector, int32_t units)
+{
+    BEGIN_SELECTOR(h, selector);
+    set_number(&t, ATTR_REFERENCE_LEVEL_UNITS, units);
+    END;
+}
+
+EXPORT int32_t RFmxPulse_CfgDigitalEdgeTrigger(intptr_t h, const char *selector, const char *source, int32_t edge, double delay, int32_t enable)
+{
+    BEGIN_SELECTOR(h, selector);
+    set_number(&t, ATTR_TRIGGER_TYPE, enable ? TRIGGER_DIGITAL_EDGE : TRIGGER_NONE);
+    set_text(&t, ATTR_DIGITAL_EDGE_TRIGGER_SOURCE, source);
+    set_number(&t, ATTR_DIGITAL_EDGE_TRIGGER_EDGE, edge);
+    set_number(&t, ATTR_TRIGGER_DELAY, delay);
+    END;
+}
+
+EXPORT int32_t RFmxPulse_CfgIQPowerEdgeTrigger(intptr_t h, const char *selector, const char *source, int32_t slope, double level, double delay,
+                                               int32_t quiet_time_mode, double quiet_time_duration, int32_t level_type, int32_t enable)
+{
+    BEGIN_SELECTOR(h, selector);
+    set_number(&t, ATTR_TRIGGER_TYPE, enable ? TRIGGER_IQ_POWER_EDGE : TRIGGER_NONE);
+    set_text(&t, ATTR_IQ_POWER_EDGE_TRIGGER_SOURCE, source);
+    set_number(&t, ATTR_IQ_POWER_EDGE_TRIGGER_SLOPE, slope);
+    set_number(&t, ATTR_IQ_POWER_EDGE_TRIGGER_LEVEL, level);
+    set_number(&t, ATTR_TRIGGER_DELAY, delay);
+    set_number(&t, ATTR_TRIGGER_MINIMUM_QUIET_TIME_MODE, quiet_time_mode);
+    set_number(&t, ATTR_TRIGGER_MINIMUM_QUIET_TIME_DURATION, quiet_time_duration);
+    set_number(&t, ATTR_IQ_POWER_EDGE_TRIGGER_LEVEL_TYPE, level_type);
+    END;
+}
+
+EXPORT int32_t RFmxPulse_CfgSoftwareEdgeTrigger(intptr_t h, const char *selector, double delay, int32_t enable)
+{
+    BEGIN_SELECTOR(h, selector);
+    set_number(&t, ATTR_TRIGGER_TYPE, enable ? TRIGGER_SOFTWARE : TRIGGER_NONE);
+    set_number(&t, ATTR_TRIGGER_DELAY, delay);
+    END;
+}
+
+EXPORT int32_t RFmxPulse_DisableTrigger(intptr_t h, const char *selector)
+{
+    BEGIN_SELECTOR(h, selector);
+    set_number(&t, ATTR_TRIGGER_TYPE, TRIGGER_NONE);
+    END;
+}
+
+EXPORT int32_t RFmxPulse_SelectMeasurements(intptr_t h, const char *selector, int32_t measurements, int32_t enable_all_traces)
+{
+    BEGIN_SELECTOR(h, selector);
+    set_number(&t, ATTR_PULSE_MEASUREMENT_ENABLED, measurements & 1);
+    set_number(&t, ATTR_PULSE_ALL_TRACES_ENABLED, enable_all_traces != 0);
+    END;
+}
+
+EXPORT int32_t RFmxPulse_ResetAttribute(intptr_t h, const char *selector, int32_t id)
+{
+    BEGIN_SELECTOR(h, selector);
+    Attr **a = find_attr(&t, id);
+    if (a) {
+        Attr *reset = *a;
+        *a = reset->next;
+        free_attr(reset);
     }
+    END;
+}
+
+/* Forgets the signal's configuration; its results stay. */
+EXPORT int32_t RFmxPulse_ResetToDefault(intptr_t h, const char *selector)
+{
+    BEGIN_SELECTOR(h, selector);
+    for (Attr **a = &t.signal->attrs; *a;) {
+        Attr *reset = *a;
+        if (reset->result) {
+            a = &reset->next;
+        } else {
+            *a = reset->next;
+            free_attr(reset);
+        }
+    }
+    END;
+}
+
+EXPORT int32_t RFmxPulse_Commit(intptr_t h, const char *selector)
+{
+    BEGIN_SELECTOR(h, selector);
+    END;
+}
+
+EXPORT int32_t RFmxPulse_SendSoftwareEdgeTrigger(intptr_t h)
+{
+    BEGIN(h);
+    END;
+}
+
+/* Copies the signal's configuration, not its results, to a new signal. */
+EXPORT int32_t RFmxPulse_CloneSignalConfiguration(intptr_t h, const char *old_name, const char *new_name)
+{
+    BEGIN(h);
+    Signal *from = existing_signal(s, old_name, &status);
+    if (!from || (status = create_signal(s, new_name, from->personality)) != 0)
+        goto done;
+    for (Attr *a = from->attrs; a; a = a->next) {
+        if (a->result)
+            continue;
+        Attr *copy = calloc(1, sizeof *copy);
+        copy->key = strdup(a->key);
+        copy->id = a->id;
+        copy->text = a->text ? strdup(a->text) : NULL;
+        copy->values = malloc(sizeof(double) * (size_t)(a->count > 0 ? a->count : 1));
+        if (a->count > 0)
+            memcpy(copy->values, a->values, sizeof(double) * (size_t)a->count);
+        copy->count = a->count;
+        copy->next = s->signals->attrs;
+        s->signals->attrs = copy;
+    }
+    END;
+}
+
+EXPORT int32_t RFmxPulse_DeleteSignalConfiguration(intptr_t h, const char *name)
+{
+    BEGIN(h);
+    Signal *g = existing_signal(s, name, &status);
+    if (!g)
+        goto done;
+    Signal **link = &s->signals;
+    while (*link != g)
+        link = &(*link)->next;
+    *link = g->next;
+    free_signal(g);
     END;
 }
 
