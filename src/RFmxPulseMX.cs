@@ -438,6 +438,216 @@ namespace NationalInstruments.RFmx.PulseMX
             return status;
         }
 
+        /// <summary>Starts the enabled measurements on the acquired signal and stores their results under the result name.</summary>
+        /// <param name="selectorString">
+        /// <para>Specifies the signal's selector string, without a signal part.</para>
+        /// <para>Default value is "".</para>
+        /// </param>
+        /// <param name="resultName">Specifies the name of the result; "" for the default result.</param>
+        /// <returns>Returns the status code of the method.</returns>
+        public int Initiate(string selectorString, string resultName)
+        {
+            int status;
+            SessionFunctionLock.EnterReadLock();
+            try
+            {
+                selectorString = RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, SignalConfigurationName);
+                status = Impl.Initiate(selectorString, resultName);
+            }
+            finally
+            {
+                SessionFunctionLock.ExitReadLock();
+            }
+            return status;
+        }
+
+        /// <summary>Runs the enabled measurements on a waveform of IQ samples and stores their results under the result name.</summary>
+        /// <param name="selectorString">
+        /// <para>Specifies the signal's selector string, without a signal part.</para>
+        /// <para>Default value is "".</para>
+        /// </param>
+        /// <param name="resultName">Specifies the name of the result; "" for the default result.</param>
+        /// <param name="iq">Specifies the IQ samples and their timing.</param>
+        /// <param name="reset">Specifies whether the results of earlier records are discarded.</param>
+        /// <param name="reserved">Reserved; pass 0.</param>
+        /// <returns>Returns the status code of the method.</returns>
+        public int AnalyzeIQ(string selectorString, string resultName, ComplexWaveform<ComplexSingle> iq, bool reset, long reserved)
+        {
+            int status;
+            SessionFunctionLock.EnterReadLock();
+            try
+            {
+                selectorString = RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, SignalConfigurationName);
+                status = Impl.AnalyzeIQ1Waveform(selectorString, resultName, iq, reset, reserved);
+            }
+            finally
+            {
+                SessionFunctionLock.ExitReadLock();
+            }
+            return status;
+        }
+
+        /// <summary>Measures the peak power of the input and sets the reference level from it.</summary>
+        /// <param name="selectorString">
+        /// <para>Specifies the signal's selector string, without a signal part.</para>
+        /// <para>Default value is "".</para>
+        /// </param>
+        /// <param name="bandwidth">Specifies the bandwidth, in Hz, over which the power is measured.</param>
+        /// <param name="measurementInterval">Specifies the time, in seconds, over which the power is measured.</param>
+        /// <param name="referenceLevel">Returns the reference level that was set, in dBm.</param>
+        /// <returns>Returns the status code of the method.</returns>
+        public int AutoLevel(string selectorString, double bandwidth, double measurementInterval, out double referenceLevel)
+        {
+            int status;
+            SessionFunctionLock.EnterReadLock();
+            try
+            {
+                selectorString = RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, SignalConfigurationName);
+                status = Impl.AutoLevel(selectorString, bandwidth, measurementInterval, out referenceLevel);
+            }
+            finally
+            {
+                SessionFunctionLock.ExitReadLock();
+            }
+            return status;
+        }
+
+        /// <summary>Waits until the measurements started by Initiate are complete.</summary>
+        /// <param name="selectorString">
+        /// <para>Specifies the signal's selector string, without a signal part.</para>
+        /// <para>Default value is "".</para>
+        /// </param>
+        /// <param name="timeout">Specifies the time, in seconds, to wait; -1 waits until they are complete.</param>
+        /// <returns>Returns the status code of the method.</returns>
+        public int WaitForMeasurementComplete(string selectorString, double timeout)
+        {
+            int status;
+            SessionFunctionLock.EnterReadLock();
+            try
+            {
+                selectorString = RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, SignalConfigurationName);
+                status = Impl.WaitForMeasurementComplete(selectorString, timeout);
+            }
+            finally
+            {
+                SessionFunctionLock.ExitReadLock();
+            }
+            return status;
+        }
+
+        /// <summary>Tells whether the measurements started by Initiate are complete.</summary>
+        /// <param name="selectorString">
+        /// <para>Specifies the signal's selector string, without a signal part.</para>
+        /// <para>Default value is "".</para>
+        /// </param>
+        /// <param name="isDone">Returns true when the measurements are complete.</param>
+        /// <returns>Returns the status code of the method.</returns>
+        public int CheckMeasurementStatus(string selectorString, out bool isDone)
+        {
+            int status;
+            SessionFunctionLock.EnterReadLock();
+            try
+            {
+                selectorString = RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, SignalConfigurationName);
+                status = Impl.CheckMeasurementStatus(selectorString, out isDone);
+            }
+            finally
+            {
+                SessionFunctionLock.ExitReadLock();
+            }
+            return status;
+        }
+
+        /// <summary>Stops the measurements started by Initiate.</summary>
+        /// <param name="selectorString">
+        /// <para>Specifies the signal's selector string, without a signal part.</para>
+        /// <para>Default value is "".</para>
+        /// </param>
+        /// <returns>Returns the status code of the method.</returns>
+        public int AbortMeasurements(string selectorString)
+        {
+            int status;
+            SessionFunctionLock.EnterReadLock();
+            try
+            {
+                selectorString = RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, SignalConfigurationName);
+                status = Impl.AbortMeasurements(selectorString);
+            }
+            finally
+            {
+                SessionFunctionLock.ExitReadLock();
+            }
+            return status;
+        }
+
+        /// <summary>Discards the result that the selector string names with "result::NAME".</summary>
+        /// <param name="selectorString">
+        /// <para>Specifies the signal's selector string, without a signal part.</para>
+        /// <para>Default value is "".</para>
+        /// </param>
+        /// <returns>Returns the status code of the method.</returns>
+        public int ClearNamedResult(string selectorString)
+        {
+            int status;
+            SessionFunctionLock.EnterReadLock();
+            try
+            {
+                selectorString = RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, SignalConfigurationName);
+                status = Impl.ClearNamedResult(selectorString);
+            }
+            finally
+            {
+                SessionFunctionLock.ExitReadLock();
+            }
+            return status;
+        }
+
+        /// <summary>Discards all results of the signal.</summary>
+        /// <param name="selectorString">
+        /// <para>Specifies the signal's selector string, without a signal part.</para>
+        /// <para>Default value is "".</para>
+        /// </param>
+        /// <returns>Returns the status code of the method.</returns>
+        public int ClearAllNamedResults(string selectorString)
+        {
+            int status;
+            SessionFunctionLock.EnterReadLock();
+            try
+            {
+                selectorString = RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, SignalConfigurationName);
+                status = Impl.ClearAllNamedResults(selectorString);
+            }
+            finally
+            {
+                SessionFunctionLock.ExitReadLock();
+            }
+            return status;
+        }
+
+        /// <summary>Gets the names of the signal's named results.</summary>
+        /// <param name="selectorString">
+        /// <para>Specifies the signal's selector string, without a signal part.</para>
+        /// <para>Default value is "".</para>
+        /// </param>
+        /// <param name="resultNames">Returns the names of the named results.</param>
+        /// <param name="defaultResultExists">Returns true when the default result exists.</param>
+        /// <returns>Returns the status code of the method.</returns>
+        public int GetAllNamedResultNames(string selectorString, out string[] resultNames, out bool defaultResultExists)
+        {
+            int status;
+            SessionFunctionLock.EnterReadLock();
+            try
+            {
+                selectorString = RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, SignalConfigurationName);
+                status = Impl.GetAllNamedResultNames(selectorString, out resultNames, out defaultResultExists);
+            }
+            finally
+            {
+                SessionFunctionLock.ExitReadLock();
+            }
+            return status;
+        }
+
         /// <summary>Copies this signal's configuration to a new signal.</summary>
         /// <param name="newSignalName">Specifies the name of the new signal, with or without "signal::".</param>
         /// <param name="newSignalConfiguration">Returns the new signal's configuration object.</param>

@@ -7,9 +7,14 @@
  * and their attributes, stored by (signal, selector key, attribute id). A selector is split at '/':
  * a "signal::NAME" part picks the signal (none: the session's default signal), a "result::NAME"
  * part picks a named result, and the other parts ("trace0", "pulse0", ...) form the key.
+ * The device analyzes a record (x0, dx and complex samples): the caller's record, or for Initiate
+ * what its RF input carries, which is looped back to the signal's reference waveform. It detects
+ * pulses, writes its results as attributes under the result's name, and computes traces from the
+ * record on a fetch.
  * Every failure returns a negative code and records it, with its text, as the session's last error
  * and as the process-wide last error. One lock guards all of the state.
  */
+#include <math.h>
 #include <pthread.h>
 #include <stdarg.h>
 #include <stdint.h>
@@ -27,6 +32,9 @@ enum {
     ERR_SIGNAL_MISSING = -1001,
     ERR_SIGNAL_EXISTS = -1002,
     ERR_INVALID_NAME = -1003,
+    ERR_NO_RESULTS = -1004,
+    ERR_FILE = -1005,
+    ERR_NOT_SUPPORTED = -1006,
 };
 
 /* The attribute ids that the configure calls write. */
@@ -49,6 +57,21 @@ enum {
     ATTR_PULSE_ALL_TRACES_ENABLED = 0x00C0100E,
 };
 
+/* The result ids that the device writes; the four ids after an array's id hold its mean, maximum,
+   minimum and standard deviation. */
+enum {
+    ATTR_PULSE_COUNT = 0x00C0100F,
+    ATTR_BURST_INDEX = 0x00C010E1,
+    ATTR_PULSE_POSITION_INDEX = 0x00C010E2,
+    ATTR_AVERAGE_ON_LEVEL = 0x00C0101A,
+    ATTR_PEAK_LEVEL = 0x00C0101F,
+    ATTR_PULSE_WIDTH = 0x00C01042,
+    ATTR_PULSE_OFF_DURATION = 0x00C01047,
+    ATTR_DUTY_CYCLE = 0x00C0104C,
+    ATTR_PULSE_REPETITION_INTERVAL = 0x00C01051,
+    ATTR_AVERAGE_PHASE = 0x00C0105B,
+};
+
 enum { TRIGGER_NONE, TRIGGER_DIGITAL_EDGE, TRIGGER_IQ_POWER_EDGE, TRIGGER_SOFTWARE };
 
 static const struct { int32_t code; const char *text; } error_texts[] = {
@@ -57,6 +80,9 @@ static const struct { int32_t code; const char *text; } error_texts[] = {
     { ERR_SIGNAL_MISSING, "The signal does not exist." },
     { ERR_SIGNAL_EXISTS, "A signal of that name already exists." },
     { ERR_INVALID_NAME, "The signal name is not valid." },
+    { ERR_NO_RESULTS, "There are no results of that name." },
+    { ERR_FILE, "The file cannot be opened." },
+    { ERR_NOT_SUPPORTED, "The operation is not supported." },
 };
 
 typedef struct Attr {
@@ -69,12 +95,33 @@ typedef struct Attr {
     int32_t count;
 } Attr;
 
+/* A record: x0, dx and n complex samples, I and Q interleaved. */
+typedef struct {
+    double x0, dx;
+    float *iq;
+    int32_t n;
+} Record;
+
+typedef struct Result {
+    struct Result *next;
+    char *name; /* "": the default result */
+    Record record;
+} Result;
+
 typedef struct Signal {
     struct Signal *next;
     char *name;
     int32_t personality;
     Attr *attrs;
+    Record reference;
+    Result *results;
 } Signal;
+
+/* A run of samples of at least half the record's peak power, from start to one before end. */
+typedef struct {
+    int32_t start, end;
+    double peak_power, mean_power, mean_i, mean_q;
+} Pulse;
 
 typedef struct {
     int open;
@@ -109,6 +156,12 @@ static char last_text[TEXT_SIZE];
     BEGIN(h); \
     Target t; \
     if ((status = resolve(s, selector, &t)) != 0) goto done;
+/* Opens the body of a fetch: r is the record of the selector's result, else of the default result. */
+#define BEGIN_RESULT(h, selector) \
+    BEGIN_SELECTOR(h, selector); \
+    Result **found = find_result(t.signal, t.result); \
+    if (!found) { status = fail(s, ERR_NO_RESULTS, "There is no default result."); goto done; } \
+    const Record *r = &(*found)->record;
 #define END \
     done: pthread_mutex_unlock(&lock); \
     return status;
@@ -201,13 +254,47 @@ static void free_attr(Attr *a)
     free(a);
 }
 
+/* Forgets the attributes of one owner: the configuration (NULL) or the result of that name. */
+static void forget_attrs(Signal *g, const char *owner)
+{
+    for (Attr **a = &g->attrs; *a;) {
+        Attr *found = *a;
+        if (owner ? found->result && strcmp(found->result, owner) == 0 : !found->result) {
+            *a = found->next;
+            free_attr(found);
+        } else {
+            a = &found->next;
+        }
+    }
+}
+
+static Result **find_result(Signal *g, const char *name)
+{
+    for (Result **r = &g->results; *r; r = &(*r)->next)
+        if (strcmp((*r)->name, name) == 0)
+            return r;
+    return NULL;
+}
+
+static void forget_result(Signal *g, const char *name)
+{
+    forget_attrs(g, name);
+    Result **r = find_result(g, name);
+    if (r) {
+        Result *gone = *r;
+        *r = gone->next;
+        free(gone->name);
+        free(gone->record.iq);
+        free(gone);
+    }
+}
+
 static void free_signal(Signal *g)
 {
-    while (g->attrs) {
-        Attr *a = g->attrs;
-        g->attrs = a->next;
-        free_attr(a);
-    }
+    while (g->results)
+        forget_result(g, g->results->name);
+    forget_attrs(g, NULL);
+    free(g->reference.iq);
     free(g->name);
     free(g);
 }
@@ -231,6 +318,8 @@ static int32_t resolve(Session *s, const char *selector, Target *t)
     }
     int32_t status = 0;
     t->signal = existing_signal(s, signal_name, &status);
+    if (t->signal && t->has_result && !find_result(t->signal, t->result))
+        status = fail(s, ERR_NO_RESULTS, "There are no results named '%s'.", t->result);
     return status;
 }
 
@@ -285,6 +374,155 @@ static void set_text(const Target *t, int32_t id, const char *text)
     Attr *a = attr_for_write(t, id);
     free(a->text);
     a->text = strdup(text ? text : "");
+}
+
+/* The device */
+
+static void set_record(Record *to, const Record *from)
+{
+    free(to->iq);
+    to->x0 = from->x0;
+    to->dx = from->dx;
+    to->n = from->n > 0 ? from->n : 0;
+    to->iq = malloc(sizeof(float) * 2 * (size_t)(to->n > 0 ? to->n : 1));
+    if (to->n > 0)
+        memcpy(to->iq, from->iq, sizeof(float) * 2 * (size_t)to->n);
+}
+
+/* Power in watts of sample i. */
+static double power_at(const Record *r, int32_t i)
+{
+    return (double)r->iq[2 * i] * r->iq[2 * i] + (double)r->iq[2 * i + 1] * r->iq[2 * i + 1];
+}
+
+static double phase_at(const Record *r, int32_t i)
+{
+    return atan2(r->iq[2 * i + 1], r->iq[2 * i]);
+}
+
+static double dbm(double watts)
+{
+    return 10 * log10(watts) + 30;
+}
+
+static double degrees(double radians)
+{
+    return radians * 180 / M_PI;
+}
+
+/* An angle brought into (-pi, pi]. */
+static double wrap(double radians)
+{
+    return atan2(sin(radians), cos(radians));
+}
+
+static double peak_power(const Record *r)
+{
+    double peak = 0;
+    for (int32_t i = 0; i < r->n; i++)
+        peak = fmax(peak, power_at(r, i));
+    return peak;
+}
+
+/* Finds the pulses: runs of consecutive samples whose power is at least half the record's peak power. */
+static int32_t find_pulses(const Record *r, Pulse **pulses)
+{
+    double threshold = peak_power(r) / 2;
+    int32_t count = 0;
+    *pulses = calloc((size_t)r->n / 2 + 1, sizeof(Pulse));
+    for (int32_t i = 0; threshold > 0 && i < r->n;) {
+        if (power_at(r, i) < threshold) {
+            i++;
+            continue;
+        }
+        Pulse *p = &(*pulses)[count++];
+        for (p->start = i; i < r->n && power_at(r, i) >= threshold; i++) {
+            p->peak_power = fmax(p->peak_power, power_at(r, i));
+            p->mean_power += power_at(r, i);
+            p->mean_i += r->iq[2 * i];
+            p->mean_q += r->iq[2 * i + 1];
+        }
+        p->end = i;
+        p->mean_power /= p->end - p->start;
+        p->mean_i /= p->end - p->start;
+        p->mean_q /= p->end - p->start;
+    }
+    return count;
+}
+
+/* dB of the power of the difference of two complex values over the power of the first. */
+static double total_difference(double first_i, double first_q, double other_i, double other_q)
+{
+    double di = other_i - first_i, dq = other_q - first_q;
+    return 10 * log10((di * di + dq * dq) / (first_i * first_i + first_q * first_q));
+}
+
+/* Writes an array result and, at the four ids after it, its mean, maximum, minimum and standard deviation. */
+static void write_statistics(const Target *t, int32_t id, const double *values, int32_t count)
+{
+    write_values(t, id, values, count);
+    if (count <= 0)
+        return;
+    double sum = 0, maximum = values[0], minimum = values[0], squares = 0;
+    for (int32_t i = 0; i < count; i++) {
+        sum += values[i];
+        maximum = fmax(maximum, values[i]);
+        minimum = fmin(minimum, values[i]);
+    }
+    double mean = sum / count;
+    for (int32_t i = 0; i < count; i++)
+        squares += (values[i] - mean) * (values[i] - mean);
+    set_number(t, id + 1, mean);
+    set_number(t, id + 2, maximum);
+    set_number(t, id + 3, minimum);
+    set_number(t, id + 4, sqrt(squares / count));
+}
+
+/* Analyzes a record and keeps it, with its results, under the result name ("": the default result). */
+static void analyze(Signal *g, const char *name, const Record *record)
+{
+    name = name ? name : "";
+    forget_result(g, name);
+    Result **tail = &g->results;
+    while (*tail)
+        tail = &(*tail)->next;
+    *tail = calloc(1, sizeof(Result));
+    (*tail)->name = strdup(name);
+    set_record(&(*tail)->record, record);
+
+    Target t = { .signal = g, .has_result = 1 };
+    snprintf(t.result, TEXT_SIZE, "%s", name);
+    Pulse *p;
+    const Record *r = &(*tail)->record;
+    int32_t count = find_pulses(r, &p), pairs = count > 0 ? count - 1 : 0;
+    double *values = calloc(9 * ((size_t)count + 1), sizeof(double));
+    double *position = values, *burst = position + count + 1, *peak = burst + count + 1, *on = peak + count + 1,
+           *width = on + count + 1, *phase = width + count + 1, *interval = phase + count + 1,
+           *off = interval + count + 1, *duty = off + count + 1;
+    for (int32_t k = 0; k < count; k++) {
+        position[k] = p[k].start;
+        peak[k] = dbm(p[k].peak_power);
+        on[k] = dbm(p[k].mean_power);
+        width[k] = (p[k].end - p[k].start) * r->dx;
+        phase[k] = degrees(atan2(p[k].mean_q, p[k].mean_i));
+    }
+    for (int32_t k = 0; k < pairs; k++) {
+        interval[k] = (p[k + 1].start - p[k].start) * r->dx;
+        off[k] = (p[k + 1].start - p[k].end) * r->dx;
+        duty[k] = 100 * width[k] / interval[k];
+    }
+    set_number(&t, ATTR_PULSE_COUNT, count);
+    write_values(&t, ATTR_PULSE_POSITION_INDEX, position, count);
+    write_values(&t, ATTR_BURST_INDEX, burst, count);
+    write_statistics(&t, ATTR_PEAK_LEVEL, peak, count);
+    write_statistics(&t, ATTR_AVERAGE_ON_LEVEL, on, count);
+    write_statistics(&t, ATTR_PULSE_WIDTH, width, count);
+    write_statistics(&t, ATTR_AVERAGE_PHASE, phase, count);
+    write_statistics(&t, ATTR_PULSE_REPETITION_INTERVAL, interval, pairs);
+    write_statistics(&t, ATTR_PULSE_OFF_DURATION, off, pairs);
+    write_statistics(&t, ATTR_DUTY_CYCLE, duty, pairs);
+    free(values);
+    free(p);
 }
 
 /* Sessions, for the session stand-in */
@@ -546,15 +784,7 @@ EXPORT int32_t RFmxPulse_ResetAttribute(intptr_t h, const char *selector, int32_
 EXPORT int32_t RFmxPulse_ResetToDefault(intptr_t h, const char *selector)
 {
     BEGIN_SELECTOR(h, selector);
-    for (Attr **a = &t.signal->attrs; *a;) {
-        Attr *reset = *a;
-        if (reset->result) {
-            a = &reset->next;
-        } else {
-            *a = reset->next;
-            free_attr(reset);
-        }
-    }
+    forget_attrs(t.signal, NULL);
     END;
 }
 
@@ -570,13 +800,14 @@ EXPORT int32_t RFmxPulse_SendSoftwareEdgeTrigger(intptr_t h)
     END;
 }
 
-/* Copies the signal's configuration, not its results, to a new signal. */
+/* Copies the signal's configuration and reference waveform, not its results, to a new signal. */
 EXPORT int32_t RFmxPulse_CloneSignalConfiguration(intptr_t h, const char *old_name, const char *new_name)
 {
     BEGIN(h);
     Signal *from = existing_signal(s, old_name, &status);
     if (!from || (status = create_signal(s, new_name, from->personality)) != 0)
         goto done;
+    set_record(&s->signals->reference, &from->reference);
     for (Attr *a = from->attrs; a; a = a->next) {
         if (a->result)
             continue;
@@ -632,5 +863,268 @@ EXPORT int32_t RFmxPulse_GetErrorString(intptr_t h, int32_t code, int32_t size, 
         return copy_text(error_text(code), size, description);
     BEGIN(h);
     status = copy_text(error_text(code), size, description);
+    END;
+}
+
+/* Measurements */
+
+EXPORT int32_t RFmxPulse_Cfg1ReferenceWaveform(intptr_t h, const char *selector, double x0, double dx, const float *iq, int32_t n)
+{
+    BEGIN_SELECTOR(h, selector);
+    Record reference = { x0, dx, (float *)iq, n };
+    set_record(&t.signal->reference, &reference);
+    END;
+}
+
+/* The stand-in opens the file but reads no TDMS content. */
+EXPORT int32_t RFmxPulse_Load1ReferenceWaveformFromTDMSFile(intptr_t h, const char *selector, const char *path, int32_t index)
+{
+    BEGIN_SELECTOR(h, selector);
+    path = path ? path : "";
+    FILE *file = fopen(path, "rb");
+    if (!file) {
+        status = fail(s, ERR_FILE, "The file '%s' cannot be opened.", path);
+        goto done;
+    }
+    fclose(file);
+    status = fail(s, ERR_NOT_SUPPORTED, "The stand-in reads no TDMS content, so '%s' was not loaded.", path);
+    END;
+}
+
+EXPORT int32_t RFmxPulse_AnalyzeIQ1Waveform(intptr_t h, const char *selector, const char *result_name, double x0, double dx,
+                                            const float *iq, int32_t n, int32_t reset, int64_t reserved)
+{
+    BEGIN_SELECTOR(h, selector);
+    Record input = { x0, dx, (float *)iq, n };
+    analyze(t.signal, result_name, &input);
+    END;
+}
+
+/* The RF input is looped back to the signal's reference waveform: an empty record when none is set. */
+EXPORT int32_t RFmxPulse_Initiate(intptr_t h, const char *selector, const char *result_name)
+{
+    BEGIN_SELECTOR(h, selector);
+    analyze(t.signal, result_name, &t.signal->reference);
+    END;
+}
+
+EXPORT int32_t RFmxPulse_AutoLevel(intptr_t h, const char *selector, double bandwidth, double measurement_interval, double *reference_level)
+{
+    *reference_level = 0;
+    BEGIN_SELECTOR(h, selector);
+    if (t.signal->reference.n > 0)
+        set_number(&t, ATTR_REFERENCE_LEVEL, dbm(peak_power(&t.signal->reference)));
+    *reference_level = read_value(&t, ATTR_REFERENCE_LEVEL);
+    END;
+}
+
+/* A measurement is complete when Initiate returns. */
+EXPORT int32_t RFmxPulse_CheckMeasurementStatus(intptr_t h, const char *selector, int32_t *is_done)
+{
+    *is_done = 0;
+    BEGIN_SELECTOR(h, selector);
+    *is_done = 1;
+    END;
+}
+
+EXPORT int32_t RFmxPulse_WaitForMeasurementComplete(intptr_t h, const char *selector, double timeout)
+{
+    BEGIN_SELECTOR(h, selector);
+    END;
+}
+
+EXPORT int32_t RFmxPulse_AbortMeasurements(intptr_t h, const char *selector)
+{
+    BEGIN_SELECTOR(h, selector);
+    END;
+}
+
+EXPORT int32_t RFmxPulse_ClearNamedResult(intptr_t h, const char *selector)
+{
+    BEGIN_SELECTOR(h, selector);
+    forget_result(t.signal, t.result);
+    END;
+}
+
+EXPORT int32_t RFmxPulse_ClearAllNamedResults(intptr_t h, const char *selector)
+{
+    BEGIN_SELECTOR(h, selector);
+    while (t.signal->results)
+        forget_result(t.signal, t.signal->results->name);
+    END;
+}
+
+/* The names of the signal's named results, comma separated, with the size they need reported. */
+EXPORT int32_t RFmxPulse_GetAllNamedResultNames(intptr_t h, const char *selector, char *names, int32_t size, int32_t *actual_size, int32_t *default_result_exists)
+{
+    *actual_size = 0;
+    *default_result_exists = 0;
+    BEGIN_SELECTOR(h, selector);
+    size_t length = 1;
+    for (Result *r = t.signal->results; r; r = r->next)
+        length += strlen(r->name) + 1;
+    char *list = calloc(length, 1);
+    for (Result *r = t.signal->results; r; r = r->next) {
+        if (!*r->name)
+            *default_result_exists = 1;
+        else
+            strcat(strcat(list, *list ? "," : ""), r->name);
+    }
+    *actual_size = (int32_t)strlen(list) + 1;
+    copy_text(list, size, names);
+    free(list);
+    END;
+}
+
+/* Traces */
+
+enum { TRACE_AMPLITUDE, TRACE_PHASE, TRACE_FREQUENCY };
+
+/* A trace of one value per sample of the record: dBm, wrapped phase in degrees, or the phase step
+   from the sample before over 2 pi dx (0 at the first). */
+static int32_t fetch_trace(intptr_t h, const char *selector, int kind, double *x0, double *dx, float *trace, int32_t size, int32_t *actual_size)
+{
+    *x0 = *dx = 0;
+    *actual_size = 0;
+    BEGIN_RESULT(h, selector);
+    *x0 = r->x0;
+    *dx = r->dx;
+    *actual_size = r->n;
+    for (int32_t i = 0; trace && i < size && i < r->n; i++)
+        trace[i] = (float)(kind == TRACE_AMPLITUDE ? dbm(power_at(r, i))
+                           : kind == TRACE_PHASE ? degrees(phase_at(r, i))
+                           : i == 0 ? 0 : wrap(phase_at(r, i) - phase_at(r, i - 1)) / (2 * M_PI * r->dx));
+    END;
+}
+
+EXPORT int32_t RFmxPulse_FetchAmplitudeTrace(intptr_t h, const char *selector, double timeout, double *x0, double *dx, float *amplitude, int32_t size, int32_t *actual_size)
+{
+    return fetch_trace(h, selector, TRACE_AMPLITUDE, x0, dx, amplitude, size, actual_size);
+}
+
+EXPORT int32_t RFmxPulse_FetchPhaseWrappedTrace(intptr_t h, const char *selector, double timeout, double *x0, double *dx, float *phase, int32_t size, int32_t *actual_size)
+{
+    return fetch_trace(h, selector, TRACE_PHASE, x0, dx, phase, size, actual_size);
+}
+
+EXPORT int32_t RFmxPulse_FetchFrequencyTrace(intptr_t h, const char *selector, double timeout, double *x0, double *dx, float *frequency, int32_t size, int32_t *actual_size)
+{
+    return fetch_trace(h, selector, TRACE_FREQUENCY, x0, dx, frequency, size, actual_size);
+}
+
+EXPORT int32_t RFmxPulse_FetchIQTrace(intptr_t h, const char *selector, double timeout, double *x0, double *dx, float *iq, int32_t size, int32_t *actual_size)
+{
+    *x0 = *dx = 0;
+    *actual_size = 0;
+    BEGIN_RESULT(h, selector);
+    *x0 = r->x0;
+    *dx = r->dx;
+    *actual_size = r->n;
+    if (iq && size > 0)
+        memcpy(iq, r->iq, sizeof(float) * 2 * (size_t)(size < r->n ? size : r->n));
+    END;
+}
+
+/* The normalised correlation of the record with the reference waveform, in dB, at each lag where the
+   reference fits. */
+EXPORT int32_t RFmxPulse_FetchTimeSidelobeTrace(intptr_t h, const char *selector, double timeout, double *x0, double *dx, float *sidelobe, int32_t size, int32_t *actual_size)
+{
+    *x0 = *dx = 0;
+    *actual_size = 0;
+    BEGIN_RESULT(h, selector);
+    const Record *reference = &t.signal->reference;
+    double reference_energy = 0;
+    for (int32_t j = 0; j < reference->n; j++)
+        reference_energy += power_at(reference, j);
+    *x0 = r->x0;
+    *dx = r->dx;
+    *actual_size = reference->n > 0 && reference->n <= r->n ? r->n - reference->n + 1 : 0;
+    for (int32_t lag = 0; sidelobe && lag < size && lag < *actual_size; lag++) {
+        double re = 0, im = 0, energy = 0;
+        for (int32_t j = 0; j < reference->n; j++) {
+            double xi = r->iq[2 * (lag + j)], xq = r->iq[2 * (lag + j) + 1];
+            double ci = reference->iq[2 * j], cq = reference->iq[2 * j + 1];
+            re += xi * ci + xq * cq;
+            im += xq * ci - xi * cq;
+            energy += xi * xi + xq * xq;
+        }
+        sidelobe[lag] = (float)(10 * log10((re * re + im * im) / (energy * reference_energy)));
+    }
+    END;
+}
+
+/* Over the samples of the first pulse: the last pulse against the first, in amplitude (dB), phase
+   (degrees) and total (dB of the difference over the first pulse's sample); empty with fewer than two
+   pulses. */
+static int32_t fetch_stability(intptr_t h, const char *selector, double *x0, double *dx, float *amplitude, float *phase, float *total, int32_t size, int32_t *actual_size)
+{
+    *x0 = *dx = 0;
+    *actual_size = 0;
+    BEGIN_RESULT(h, selector);
+    Pulse *p;
+    int32_t count = find_pulses(r, &p);
+    *x0 = r->x0;
+    *dx = r->dx;
+    if (count >= 2) {
+        int32_t first = p[0].start, last = p[count - 1].start;
+        *actual_size = p[0].end - first < r->n - last ? p[0].end - first : r->n - last;
+    }
+    for (int32_t i = 0; amplitude && i < size && i < *actual_size; i++) {
+        int32_t a = p[0].start + i, b = p[count - 1].start + i;
+        amplitude[i] = (float)(10 * log10(power_at(r, b) / power_at(r, a)));
+        phase[i] = (float)degrees(wrap(phase_at(r, b) - phase_at(r, a)));
+        total[i] = (float)total_difference(r->iq[2 * a], r->iq[2 * a + 1], r->iq[2 * b], r->iq[2 * b + 1]);
+    }
+    free(p);
+    END;
+}
+
+EXPORT int32_t RFmxPulse_FetchStabilityTrace(intptr_t h, const char *selector, double timeout, double *x0, double *dx,
+                                             float *amplitude, float *phase, float *total, int32_t size, int32_t *actual_size)
+{
+    return fetch_stability(h, selector, x0, dx, amplitude, phase, total, size, actual_size);
+}
+
+EXPORT int32_t RFmxPulse_FetchBurstSelectedPositionStabilityTrace(intptr_t h, const char *selector, double timeout, double *x0, double *dx,
+                                                                  float *amplitude, float *phase, float *total, int32_t size, int32_t *actual_size)
+{
+    return fetch_stability(h, selector, x0, dx, amplitude, phase, total, size, actual_size);
+}
+
+EXPORT int32_t RFmxPulse_FetchMultipleMeasurementPointsStabilityTrace(intptr_t h, const char *selector, double timeout, double *x0, double *dx,
+                                                                      float *amplitude, float *phase, float *total, int32_t size, int32_t *actual_size)
+{
+    return fetch_stability(h, selector, x0, dx, amplitude, phase, total, size, actual_size);
+}
+
+EXPORT int32_t RFmxPulse_FetchIntrapulseStabilityTrace(intptr_t h, const char *selector, double timeout, double *x0, double *dx,
+                                                       float *amplitude, float *phase, float *total, int32_t size, int32_t *actual_size)
+{
+    return fetch_stability(h, selector, x0, dx, amplitude, phase, total, size, actual_size);
+}
+
+EXPORT int32_t RFmxPulse_FetchBurstIntrapulseStabilityTrace(intptr_t h, const char *selector, double timeout, double *x0, double *dx,
+                                                            float *amplitude, float *phase, float *total, int32_t size, int32_t *actual_size)
+{
+    return fetch_stability(h, selector, x0, dx, amplitude, phase, total, size, actual_size);
+}
+
+/* For each pulse after the first: its index, and its average level, average phase and total against
+   the first pulse's. */
+EXPORT int32_t RFmxPulse_FetchPulseToPulseStabilityTrace(intptr_t h, const char *selector, double timeout, int32_t *index,
+                                                         double *amplitude, double *phase, double *total, int32_t size, int32_t *actual_size)
+{
+    *actual_size = 0;
+    BEGIN_RESULT(h, selector);
+    Pulse *p;
+    int32_t count = find_pulses(r, &p);
+    *actual_size = count > 1 ? count - 1 : 0;
+    for (int32_t k = 1; index && k - 1 < size && k < count; k++) {
+        index[k - 1] = k;
+        amplitude[k - 1] = dbm(p[k].mean_power) - dbm(p[0].mean_power);
+        phase[k - 1] = degrees(wrap(atan2(p[k].mean_q, p[k].mean_i) - atan2(p[0].mean_q, p[0].mean_i)));
+        total[k - 1] = total_difference(p[0].mean_i, p[0].mean_q, p[k].mean_i, p[k].mean_q);
+    }
+    free(p);
     END;
 }
