@@ -808,19 +808,14 @@ EXPORT int32_t RFmxPulse_CloneSignalConfiguration(intptr_t h, const char *old_na
     if (!from || (status = create_signal(s, new_name, from->personality)) != 0)
         goto done;
     set_record(&s->signals->reference, &from->reference);
+    Target to = { .signal = s->signals };
     for (Attr *a = from->attrs; a; a = a->next) {
         if (a->result)
             continue;
-        Attr *copy = calloc(1, sizeof *copy);
-        copy->key = strdup(a->key);
-        copy->id = a->id;
-        copy->text = a->text ? strdup(a->text) : NULL;
-        copy->values = malloc(sizeof(double) * (size_t)(a->count > 0 ? a->count : 1));
-        if (a->count > 0)
-            memcpy(copy->values, a->values, sizeof(double) * (size_t)a->count);
-        copy->count = a->count;
-        copy->next = s->signals->attrs;
-        s->signals->attrs = copy;
+        snprintf(to.key, TEXT_SIZE, "%s", a->key);
+        write_values(&to, a->id, a->values, a->count);
+        if (a->text)
+            set_text(&to, a->id, a->text);
     }
     END;
 }
