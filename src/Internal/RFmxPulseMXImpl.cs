@@ -37,10 +37,9 @@ namespace NationalInstruments.RFmx.PulseMX.Internal
             // would run against a name that is already taken.
             if (!cloning)
             {
-                // Equals here is case-sensitive (ordinal), but CheckIfCurrentSignalExists compares
-                // with OrdinalIgnoreCase. A name that differs from the default only in case is
-                // treated as an ordinary signal here and as the default there.
-                if(!signalName.Equals(RFmxPulseMX.DefaultSignalName))
+                // The comparison ignores case, as in CheckIfCurrentSignalExists, so a name that
+                // differs from the default only in case is treated as the default in both places.
+                if(!signalName.Equals(RFmxPulseMX.DefaultSignalName, StringComparison.OrdinalIgnoreCase))
                 {
                     bool signalExists;
                     Int32 driverSetupError;
