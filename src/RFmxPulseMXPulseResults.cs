@@ -38,11 +38,11 @@ namespace NationalInstruments.RFmx.PulseMX
                 // empty selector addresses a single result and "results" addresses all of them. If
                 // validation throws, the finally still releases the lock and no status is
                 // returned.
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // The count is an Int32 read with GetInt. Its documented range is 0 to 1, and 0
                 // means no pulse was detected in the time domain.
-                status = Session.Properties.GetInt(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseCount, selectorString0, out value);
+                status = Session.Properties.GetInt(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseCount, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -71,13 +71,13 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // The array is passed by ref, so the property layer can give back a different
                 // array from the one passed in. Read the caller's variable after the call, not a
                 // reference saved before it. The elements are Int32 and come from GetIntArray,
                 // unlike the Double arrays further down.
-                status = Session.Properties.GetIntArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsBurstIndex, selectorString0, ref value);
+                status = Session.Properties.GetIntArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsBurstIndex, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -101,12 +101,12 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is another Int32 array read with GetIntArray and passed by ref. The burst
                 // indexes and these position indexes are separate property reads, each under its
                 // own lock hold, so nothing here ties one call's array to the other's.
-                status = Session.Properties.GetIntArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulsePositionIndex, selectorString0, ref value);
+                status = Session.Properties.GetIntArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulsePositionIndex, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -130,13 +130,13 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a per-pulse Double array read with GetDoubleArray and passed by ref. The
                 // Mean, Maximum, Minimum and StandardDeviation getters that follow are separate
                 // property reads, each taking and releasing the lock on its own, so nothing here
                 // keeps them on the same result set as this array.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTopLevel, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTopLevel, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -160,12 +160,12 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a scalar read with GetDouble into an out parameter. C# requires value to
                 // be set on any normal return, whatever the status code, so the status has to be
                 // checked before the number is used.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTopLevelMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTopLevelMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -189,11 +189,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // The maximum is its own property id. It is read from the session as a stored
                 // result, not worked out here from the TopLevel array.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTopLevelMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTopLevelMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -217,11 +217,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // The minimum is likewise its own property id, with no arithmetic over the array
                 // in this method.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTopLevelMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTopLevelMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -245,11 +245,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // No statistic in this type is computed locally. Each of mean, maximum, minimum
                 // and standard deviation maps to a distinct property id and is fetched as is.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTopLevelStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTopLevelStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -273,11 +273,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // The doc gives these values in watts. This is a per-pulse array passed by ref,
                 // and its four statistics below are separate reads.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsBaseLevel, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsBaseLevel, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -301,10 +301,10 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a scalar mean in watts, read independently of the BaseLevel array.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsBaseLevelMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsBaseLevelMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -328,9 +328,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsBaseLevelMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsBaseLevelMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -354,9 +354,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsBaseLevelMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsBaseLevelMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -380,9 +380,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsBaseLevelStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsBaseLevelStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -406,12 +406,12 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // The window averaged over is set by the PulseLevelStartReferenceOffset and
                 // PulseLevelInterval properties, not by anything passed to this method. The values
                 // are in watts, one per pulse, in an array passed by ref.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageOnLevel, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageOnLevel, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -435,11 +435,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This scalar comes from its own property id. It is not derived here from the
                 // AverageOnLevel array read just above.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageOnLevelMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageOnLevelMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -463,9 +463,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageOnLevelMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageOnLevelMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -489,9 +489,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageOnLevelMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageOnLevelMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -515,9 +515,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageOnLevelStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageOnLevelStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -541,11 +541,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // The doc limits this to the ON region of each pulse and gives it in watts. The
                 // array is passed by ref and may come back as a different array.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPeakLevel, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPeakLevel, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -569,11 +569,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a scalar mean of the peak on level, in watts, read separately from the
                 // array.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPeakLevelMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPeakLevelMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -597,9 +597,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPeakLevelMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPeakLevelMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -623,9 +623,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPeakLevelMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPeakLevelMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -649,9 +649,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPeakLevelStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPeakLevelStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -675,11 +675,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // The doc describes this as the average power in watts over the sampled data
                 // points. The array is passed by ref.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageLevel, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageLevel, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -703,11 +703,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a scalar statistic with its own property id, read under a fresh lock
                 // hold.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageLevelMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageLevelMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -731,9 +731,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageLevelMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageLevelMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -757,9 +757,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageLevelMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageLevelMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -783,9 +783,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageLevelStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageLevelStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -809,11 +809,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a per-pulse overshoot array passed by ref. Its statistics follow as four
                 // separate scalar reads.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsOvershoot, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsOvershoot, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -837,11 +837,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a scalar read into an out parameter. It is assigned on every normal
                 // return, so check status first.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsOvershootMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsOvershootMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -865,9 +865,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsOvershootMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsOvershootMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -891,9 +891,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsOvershootMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsOvershootMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -917,9 +917,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsOvershootStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsOvershootStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -943,11 +943,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a per-pulse droop array passed by ref. Mean, maximum, minimum and
                 // standard deviation are read separately below.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsDroop, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsDroop, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -971,9 +971,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsDroopMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsDroopMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -997,9 +997,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsDroopMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsDroopMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -1023,9 +1023,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsDroopMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsDroopMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -1049,9 +1049,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsDroopStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsDroopStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -1075,11 +1075,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a per-pulse ripple array passed by ref, with the same four separate
                 // scalar statistics after it.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsRipple, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsRipple, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -1103,9 +1103,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsRippleMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsRippleMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -1129,9 +1129,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsRippleMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsRippleMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -1155,9 +1155,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsRippleMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsRippleMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -1181,9 +1181,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsRippleStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsRippleStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -1207,11 +1207,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a per-pulse rise time array passed by ref. Each statistic below is its
                 // own property read.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsRiseTime, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsRiseTime, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -1235,9 +1235,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsRiseTimeMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsRiseTimeMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -1261,9 +1261,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsRiseTimeMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsRiseTimeMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -1287,9 +1287,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsRiseTimeMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsRiseTimeMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -1313,9 +1313,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsRiseTimeStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsRiseTimeStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -1339,11 +1339,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a per-pulse fall time array passed by ref, followed by four scalar
                 // statistics read separately.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFallTime, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFallTime, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -1367,9 +1367,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFallTimeMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFallTimeMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -1393,9 +1393,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFallTimeMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFallTimeMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -1419,9 +1419,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFallTimeMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFallTimeMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -1445,9 +1445,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFallTimeStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFallTimeStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -1471,10 +1471,10 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // The doc gives pulse width in seconds. This is a per-pulse array passed by ref.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseWidth, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseWidth, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -1498,11 +1498,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is the mean width in seconds, a separate scalar read rather than an average
                 // taken here.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseWidthMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseWidthMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -1526,9 +1526,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseWidthMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseWidthMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -1552,9 +1552,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseWidthMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseWidthMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -1578,9 +1578,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseWidthStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseWidthStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -1604,11 +1604,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // Each entry spans a detected pulse and the one that follows it, in seconds. The
                 // array is passed by ref.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseOffDuration, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseOffDuration, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -1634,11 +1634,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a scalar mean of the off durations, in seconds, read independently of
                 // the array.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseOffDurationMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseOffDurationMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -1664,9 +1664,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseOffDurationMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseOffDurationMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -1690,9 +1690,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseOffDurationMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseOffDurationMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -1718,9 +1718,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseOffDurationStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseOffDurationStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -1744,11 +1744,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a per-pulse duty cycle array passed by ref. The statistics below are
                 // separate property reads.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsDutyCycle, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsDutyCycle, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -1772,9 +1772,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsDutyCycleMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsDutyCycleMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -1798,9 +1798,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsDutyCycleMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsDutyCycleMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -1824,9 +1824,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsDutyCycleMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsDutyCycleMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -1850,9 +1850,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsDutyCycleStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsDutyCycleStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -1876,11 +1876,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // Each entry is measured from a detected pulse to the following one, in seconds.
                 // The array is passed by ref.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseRepetitionInterval, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseRepetitionInterval, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -1904,11 +1904,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a scalar mean of the repetition interval, in seconds, from its own
                 // property id.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseRepetitionIntervalMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseRepetitionIntervalMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -1932,9 +1932,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseRepetitionIntervalMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseRepetitionIntervalMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -1958,9 +1958,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseRepetitionIntervalMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseRepetitionIntervalMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -1984,9 +1984,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseRepetitionIntervalStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseRepetitionIntervalStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -2010,11 +2010,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a per-pulse average phase array passed by ref, with its statistics read
                 // separately below.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAveragePhase, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAveragePhase, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -2038,9 +2038,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAveragePhaseMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAveragePhaseMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -2064,9 +2064,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAveragePhaseMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAveragePhaseMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -2090,9 +2090,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAveragePhaseMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAveragePhaseMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -2116,9 +2116,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAveragePhaseStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAveragePhaseStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -2144,12 +2144,12 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // Per the doc, each difference is taken relative to the first burst, not to the
                 // burst just before it. Contrast this with the frequency difference further down,
                 // which is relative to the preceding pulse.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseToPulsePhaseDifference, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseToPulsePhaseDifference, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -2175,11 +2175,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This scalar mean has its own property id and is not computed from the difference
                 // array.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseToPulsePhaseDifferenceMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseToPulsePhaseDifferenceMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -2205,9 +2205,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseToPulsePhaseDifferenceMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseToPulsePhaseDifferenceMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -2233,9 +2233,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseToPulsePhaseDifferenceMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseToPulsePhaseDifferenceMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -2261,9 +2261,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseToPulsePhaseDifferenceStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseToPulsePhaseDifferenceStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -2287,10 +2287,10 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // The doc gives phase deviation in degrees. The array is passed by ref.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseDeviation, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseDeviation, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -2314,10 +2314,10 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a scalar mean in degrees, read separately from the array.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseDeviationMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseDeviationMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -2341,9 +2341,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseDeviationMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseDeviationMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -2367,9 +2367,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseDeviationMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseDeviationMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -2393,9 +2393,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseDeviationStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseDeviationStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -2419,11 +2419,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // The doc gives the RMS phase error in degrees. The array is passed by ref and its
                 // statistics are read separately.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseErrorRms, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseErrorRms, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -2447,10 +2447,10 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a scalar read in degrees, from its own property id.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseErrorRmsMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseErrorRmsMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -2474,9 +2474,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseErrorRmsMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseErrorRmsMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -2500,9 +2500,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseErrorRmsMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseErrorRmsMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -2526,9 +2526,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseErrorRmsStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseErrorRmsStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -2552,11 +2552,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // The doc gives the peak phase error in degrees. Its location is a separate array
                 // read further down.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseErrorPeak, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseErrorPeak, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -2580,10 +2580,10 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a scalar mean of the peak phase error in degrees.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseErrorPeakMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseErrorPeakMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -2607,9 +2607,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseErrorPeakMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseErrorPeakMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -2633,9 +2633,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseErrorPeakMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseErrorPeakMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -2659,9 +2659,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseErrorPeakStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseErrorPeakStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -2685,11 +2685,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // The doc gives the location in seconds. This array has no mean, maximum, minimum
                 // or standard deviation getters in this type.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseErrorPeakLocation, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseErrorPeakLocation, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -2713,11 +2713,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a per-burst average frequency array passed by ref. Its four statistics
                 // follow as separate scalar reads.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageFrequency, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageFrequency, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -2741,11 +2741,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a scalar mean from its own property id, not an average of the array
                 // computed here.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageFrequencyMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageFrequencyMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -2769,9 +2769,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageFrequencyMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageFrequencyMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -2795,9 +2795,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageFrequencyMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageFrequencyMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -2823,9 +2823,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageFrequencyStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageFrequencyStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -2851,11 +2851,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // Each entry is relative to the preceding detected pulse, not to the first one as
                 // with the phase difference above. The array is passed by ref.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseToPulseFrequencyDifference, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseToPulseFrequencyDifference, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -2881,10 +2881,10 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a scalar mean of the frequency difference, read separately.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseToPulseFrequencyDifferenceMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseToPulseFrequencyDifferenceMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -2910,9 +2910,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseToPulseFrequencyDifferenceMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseToPulseFrequencyDifferenceMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -2938,9 +2938,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseToPulseFrequencyDifferenceMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseToPulseFrequencyDifferenceMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -2966,9 +2966,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseToPulseFrequencyDifferenceStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPulseToPulseFrequencyDifferenceStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -2996,12 +2996,12 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // The doc measures this against either the reference frequency or the mean
                 // frequency of the measurement interval. Which one applies is not chosen by
                 // anything passed here.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyDeviation, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyDeviation, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -3029,10 +3029,10 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This scalar statistic is read on its own, under a fresh lock hold.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyDeviationMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyDeviationMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -3060,9 +3060,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyDeviationMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyDeviationMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -3090,9 +3090,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyDeviationMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyDeviationMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -3120,9 +3120,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyDeviationStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyDeviationStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -3146,11 +3146,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is the RMS frequency error, one entry per result, in an array passed by
                 // ref.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyErrorRms, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyErrorRms, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -3174,10 +3174,10 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a scalar statistic of the RMS frequency error, from its own property id.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyErrorRmsMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyErrorRmsMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -3201,9 +3201,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyErrorRmsMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyErrorRmsMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -3227,9 +3227,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyErrorRmsMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyErrorRmsMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -3253,9 +3253,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyErrorRmsStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyErrorRmsStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -3279,11 +3279,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is the peak frequency error array. Its location is a separate array read
                 // further down.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyErrorPeak, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyErrorPeak, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -3307,10 +3307,10 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a scalar mean of the peak frequency error, read independently.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyErrorPeakMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyErrorPeakMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -3334,9 +3334,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyErrorPeakMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyErrorPeakMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -3360,9 +3360,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyErrorPeakMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyErrorPeakMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -3386,9 +3386,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyErrorPeakStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyErrorPeakStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -3412,11 +3412,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a location array with no statistics getters in this type. It is passed
                 // by ref like the other arrays.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyErrorPeakLocation, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFrequencyErrorPeakLocation, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -3440,11 +3440,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is the FM chirp rate array, passed by ref. FMChirpRate2 below reads a
                 // different property id, so the two sets of values are separate results.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFMChirpRate, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFMChirpRate, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -3468,10 +3468,10 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This scalar statistic is read separately from the chirp rate array.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFMChirpRateMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFMChirpRateMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -3495,9 +3495,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFMChirpRateMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFMChirpRateMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -3521,9 +3521,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFMChirpRateMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFMChirpRateMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -3547,9 +3547,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFMChirpRateStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFMChirpRateStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -3573,11 +3573,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // The doc describes this as the least square form of the chirp rate. It is read
                 // from its own property id, apart from GetFMChirpRate.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFMChirpRate2, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFMChirpRate2, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -3601,11 +3601,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This scalar statistic belongs to the FMChirpRate2 family and is not mixed with
                 // the values above.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFMChirpRate2Mean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFMChirpRate2Mean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -3629,9 +3629,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFMChirpRate2Maximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFMChirpRate2Maximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -3655,9 +3655,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFMChirpRate2Minimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFMChirpRate2Minimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -3681,9 +3681,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFMChirpRate2StandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsFMChirpRate2StandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -3707,12 +3707,12 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a scalar with no array form. Its property id differs from
                 // AmplitudeStabilityMean even though the doc wording is alike, so the two are not
                 // assumed to be equal.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageAmplitudeStability, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageAmplitudeStability, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -3736,11 +3736,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a scalar with no array form. It is read from a property id distinct from
                 // PhaseStabilityMean.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAveragePhaseStability, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAveragePhaseStability, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -3764,11 +3764,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a scalar with no array form. It is read from a property id distinct from
                 // TotalStabilityMean.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageTotalStability, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAverageTotalStability, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -3792,11 +3792,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a per-pulse amplitude stability array passed by ref. Its four statistics
                 // follow as separate reads.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAmplitudeStability, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAmplitudeStability, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -3820,11 +3820,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This scalar mean comes from its own property id, apart from
                 // GetAverageAmplitudeStability.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAmplitudeStabilityMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAmplitudeStabilityMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -3848,9 +3848,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAmplitudeStabilityMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAmplitudeStabilityMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -3874,9 +3874,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAmplitudeStabilityMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAmplitudeStabilityMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -3900,9 +3900,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAmplitudeStabilityStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsAmplitudeStabilityStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -3926,11 +3926,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a per-pulse phase stability array passed by ref, with separate
                 // statistics after it.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseStability, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseStability, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -3954,11 +3954,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This scalar mean comes from its own property id, apart from
                 // GetAveragePhaseStability.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseStabilityMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseStabilityMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -3982,9 +3982,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseStabilityMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseStabilityMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -4008,9 +4008,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseStabilityMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseStabilityMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -4034,9 +4034,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseStabilityStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsPhaseStabilityStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -4060,11 +4060,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a per-pulse total stability array passed by ref, with separate
                 // statistics after it.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTotalStability, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTotalStability, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -4088,11 +4088,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This scalar mean comes from its own property id, apart from
                 // GetAverageTotalStability.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTotalStabilityMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTotalStabilityMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -4116,9 +4116,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTotalStabilityMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTotalStabilityMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -4142,9 +4142,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTotalStabilityMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTotalStabilityMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -4168,9 +4168,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTotalStabilityStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTotalStabilityStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -4194,11 +4194,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // The doc gives the mainlobe width in seconds. This is a per-pulse array passed by
                 // ref.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobeMainlobeWidth, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobeMainlobeWidth, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -4222,10 +4222,10 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a scalar mean in seconds, read independently of the array.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobeMainlobeWidthMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobeMainlobeWidthMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -4249,9 +4249,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobeMainlobeWidthMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobeMainlobeWidthMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -4275,9 +4275,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobeMainlobeWidthMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobeMainlobeWidthMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -4301,9 +4301,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobeMainlobeWidthStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobeMainlobeWidthStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -4327,10 +4327,10 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // The doc gives the sidelobe delay in seconds. The array is passed by ref.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobeDelay, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobeDelay, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -4354,10 +4354,10 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a scalar mean in seconds, from its own property id.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobeDelayMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobeDelayMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -4381,9 +4381,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobeDelayMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobeDelayMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -4407,9 +4407,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobeDelayMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobeDelayMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -4433,9 +4433,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobeDelayStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobeDelayStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -4459,11 +4459,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // The doc gives the peak sidelobe level in dB. The array is passed by ref and its
                 // statistics are read separately.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobePeakSidelobeLevel, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobePeakSidelobeLevel, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -4487,10 +4487,10 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a scalar mean in dB, read separately from the array.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobePeakSidelobeLevelMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobePeakSidelobeLevelMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -4514,9 +4514,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobePeakSidelobeLevelMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobePeakSidelobeLevelMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -4540,9 +4540,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobePeakSidelobeLevelMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobePeakSidelobeLevelMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -4566,9 +4566,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobePeakSidelobeLevelStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobePeakSidelobeLevelStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -4592,10 +4592,10 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // The doc gives the compression ratio in dB. The array is passed by ref.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobeCompressionRatio, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobeCompressionRatio, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -4619,10 +4619,10 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a scalar mean in dB, from its own property id.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobeCompressionRatioMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobeCompressionRatioMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -4646,9 +4646,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobeCompressionRatioMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobeCompressionRatioMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -4672,9 +4672,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobeCompressionRatioMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobeCompressionRatioMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -4698,9 +4698,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobeCompressionRatioStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobeCompressionRatioStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -4724,11 +4724,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This is a per-pulse peak correlation array passed by ref, with its statistics
                 // read separately below.
-                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobePeakCorrelation, selectorString0, ref value);
+                status = Session.Properties.GetDoubleArray(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobePeakCorrelation, validatedSelectorString, ref value);
             } 
             finally 
             {
@@ -4752,10 +4752,10 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This scalar statistic is read on its own, under a fresh lock hold.
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobePeakCorrelationMean, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobePeakCorrelationMean, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -4779,9 +4779,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobePeakCorrelationMaximum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobePeakCorrelationMaximum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -4805,9 +4805,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobePeakCorrelationMinimum, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobePeakCorrelationMinimum, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -4833,9 +4833,9 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobePeakCorrelationStandardDeviation, selectorString0, out value);
+                status = Session.Properties.GetDouble(NationalInstruments.RFmx.PulseMX.RFmxPulseMXPropertyId.PulseResultsTimeSidelobePeakCorrelationStandardDeviation, validatedSelectorString, out value);
             } 
             finally 
             {
@@ -4860,13 +4860,13 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // Traces go through Session.Impl instead of the property layer, and they take a
                 // timeout. The read lock is held for the whole call, so with a timeout of -1
                 // anything waiting for the write side waits until the acquisition is done. The
                 // waveform is passed by ref and may be replaced.
-                status = Session.Impl.FetchAmplitudeTrace(selectorString0, timeout, ref amplitude);
+                status = Session.Impl.FetchAmplitudeTrace(validatedSelectorString, timeout, ref amplitude);
             } 
             finally 
             {
@@ -4891,11 +4891,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // The IQ samples come back as a ComplexWaveform of ComplexSingle, passed by ref.
                 // The read lock stays held for as long as the timeout lets the call wait.
-                status = Session.Impl.FetchIQTrace(selectorString0, timeout, ref IQData);
+                status = Session.Impl.FetchIQTrace(validatedSelectorString, timeout, ref IQData);
             } 
             finally 
             {
@@ -4922,11 +4922,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // All three waveforms are filled by one Impl call under one lock hold, so they
                 // come from the same fetch. Three separate calls would not give that guarantee.
-                status = Session.Impl.FetchStabilityTrace(selectorString0, timeout, ref pulseAmplitudeStability, ref pulsePhaseStability, ref pulseTotalStability);
+                status = Session.Impl.FetchStabilityTrace(validatedSelectorString, timeout, ref pulseAmplitudeStability, ref pulsePhaseStability, ref pulseTotalStability);
             } 
             finally 
             {
@@ -4954,12 +4954,12 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // The index array and the three stability arrays are filled together in one call
                 // under one lock hold. That lets them be read side by side, which separate getter
                 // calls cannot promise.
-                status = Session.Impl.FetchPulseToPulseStabilityTrace(selectorString0, timeout, ref pulseIndex, ref pulseToPulseAmplitudeStability, ref pulseToPulsePhaseStability, ref pulseToPulseTotalStability);
+                status = Session.Impl.FetchPulseToPulseStabilityTrace(validatedSelectorString, timeout, ref pulseIndex, ref pulseToPulseAmplitudeStability, ref pulseToPulsePhaseStability, ref pulseToPulseTotalStability);
             } 
             finally 
             {
@@ -4984,11 +4984,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // The frequency trace is passed by ref. The lock stays held while the call waits
                 // up to the timeout.
-                status = Session.Impl.FetchFrequencyTrace(selectorString0, timeout, ref frequency);
+                status = Session.Impl.FetchFrequencyTrace(validatedSelectorString, timeout, ref frequency);
             } 
             finally 
             {
@@ -5013,11 +5013,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // The doc gives the wrapped phase in degrees. The waveform is passed by ref and
                 // the lock is held for the whole wait.
-                status = Session.Impl.FetchPhaseWrappedTrace(selectorString0, timeout, ref wrappedPhase);
+                status = Session.Impl.FetchPhaseWrappedTrace(validatedSelectorString, timeout, ref wrappedPhase);
             } 
             finally 
             {
@@ -5044,11 +5044,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // This fills three waveforms in one Impl call, so amplitude, phase and total
                 // stability come from the same fetch.
-                status = Session.Impl.FetchBurstSelectedPositionStabilityTrace(selectorString0, timeout, ref pulseAmplitudeStability, ref pulsePhaseStability, ref pulseTotalStability);
+                status = Session.Impl.FetchBurstSelectedPositionStabilityTrace(validatedSelectorString, timeout, ref pulseAmplitudeStability, ref pulsePhaseStability, ref pulseTotalStability);
             } 
             finally 
             {
@@ -5075,11 +5075,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // The three averaged traces are filled together in one call under a single lock
                 // hold.
-                status = Session.Impl.FetchMultipleMeasurementPointsStabilityTrace(selectorString0, timeout, ref pulseAverageAmplitudeStability, ref pulseAveragePhaseStability, ref pulseAverageTotalStability);
+                status = Session.Impl.FetchMultipleMeasurementPointsStabilityTrace(validatedSelectorString, timeout, ref pulseAverageAmplitudeStability, ref pulseAveragePhaseStability, ref pulseAverageTotalStability);
             } 
             finally 
             {
@@ -5106,11 +5106,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // The intrapulse amplitude, phase and total traces are filled together in one
                 // call, under one lock hold.
-                status = Session.Impl.FetchIntrapulseStabilityTrace(selectorString0, timeout, ref intrapulseAmplitudeStability, ref intrapulsePhaseStability, ref intrapulseTotalStability);
+                status = Session.Impl.FetchIntrapulseStabilityTrace(validatedSelectorString, timeout, ref intrapulseAmplitudeStability, ref intrapulsePhaseStability, ref intrapulseTotalStability);
             } 
             finally 
             {
@@ -5137,11 +5137,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // The three averaged intrapulse traces come back from one Impl call, so they
                 // belong to the same fetch.
-                status = Session.Impl.FetchBurstIntrapulseStabilityTrace(selectorString0, timeout, ref intrapulseAverageAmplitudeStability, ref intrapulseAveragePhaseStability, ref intrapulseAverageTotalStability);
+                status = Session.Impl.FetchBurstIntrapulseStabilityTrace(validatedSelectorString, timeout, ref intrapulseAverageAmplitudeStability, ref intrapulseAveragePhaseStability, ref intrapulseAverageTotalStability);
             } 
             finally 
             {
@@ -5166,11 +5166,11 @@ namespace NationalInstruments.RFmx.PulseMX
             try 
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString0 = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string validatedSelectorString = NationalInstruments.RFmx.PulseMX.Internal.RFmxPulseMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
                 // The time sidelobe output is passed by ref. The read lock is held until this call
                 // returns or the timeout ends it.
-                status = Session.Impl.FetchTimeSidelobeTrace(selectorString0, timeout, ref timeSidelobe);
+                status = Session.Impl.FetchTimeSidelobeTrace(validatedSelectorString, timeout, ref timeSidelobe);
             } 
             finally 
             {
