@@ -582,7 +582,7 @@ namespace NationalInstruments.RFmx.PulseMX.Internal
                 amplitudeSink.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dt), new PrecisionTimeSpan(t0)));
                 // The change range covers the whole waveform, from 0 to SampleCount, with the
                 // SampleValues and SampleCount flags combined.
-                amplitudeSink.OnChanged(0, amplitude.SampleCount, (WaveformChangeType)((int) WaveformChangeType.SampleValues | (int) WaveformChangeType.SampleCount));
+                amplitudeSink.OnChanged(0, amplitude.SampleCount, WaveformChangeType.SampleValues | WaveformChangeType.SampleCount);
             }
             return errorCode;
         }
@@ -611,7 +611,7 @@ namespace NationalInstruments.RFmx.PulseMX.Internal
                 
                 errorCode = TestForError(RFmxPulseMXNativeMethods.FetchIQTrace(InstrHandle, selectorString, timeout, out t0, out dt, ref IQRawData, arraySizeOut, out arraySizeInput));
                 IQDataSink.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dt), new PrecisionTimeSpan(t0)));
-                IQDataSink.OnChanged(0, IQData.SampleCount, (WaveformChangeType)((int)WaveformChangeType.SampleValues | (int)WaveformChangeType.SampleCount));
+                IQDataSink.OnChanged(0, IQData.SampleCount, WaveformChangeType.SampleValues | WaveformChangeType.SampleCount);
             }
             return errorCode;
         }
@@ -652,11 +652,11 @@ namespace NationalInstruments.RFmx.PulseMX.Internal
                 // buffers and receive no timing or change notification.
                 errorCode = TestForError(RFmxPulseMXNativeMethods.FetchStabilityTrace(InstrHandle, selectorString, timeout, out t0, out dt, ref pulseAmplitudeStabilityRawData, ref pulsePhaseStabilityRawData, ref pulseTotalStabilityRawData, arraySizeOut, out arraySizeInput));
                 pulseAmplitudeStabilitySink.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dt), new PrecisionTimeSpan(t0)));
-                pulseAmplitudeStabilitySink.OnChanged(0, pulseAmplitudeStability.SampleCount, (WaveformChangeType)((int) WaveformChangeType.SampleValues | (int) WaveformChangeType.SampleCount));
+                pulseAmplitudeStabilitySink.OnChanged(0, pulseAmplitudeStability.SampleCount, WaveformChangeType.SampleValues | WaveformChangeType.SampleCount);
                 pulsePhaseStabilitySink.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dt), new PrecisionTimeSpan(t0)));
-                pulsePhaseStabilitySink.OnChanged(0, pulsePhaseStability.SampleCount, (WaveformChangeType)((int) WaveformChangeType.SampleValues | (int) WaveformChangeType.SampleCount));
+                pulsePhaseStabilitySink.OnChanged(0, pulsePhaseStability.SampleCount, WaveformChangeType.SampleValues | WaveformChangeType.SampleCount);
                 pulseTotalStabilitySink.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dt), new PrecisionTimeSpan(t0)));
-                pulseTotalStabilitySink.OnChanged(0, pulseTotalStability.SampleCount, (WaveformChangeType)((int) WaveformChangeType.SampleValues | (int) WaveformChangeType.SampleCount));
+                pulseTotalStabilitySink.OnChanged(0, pulseTotalStability.SampleCount, WaveformChangeType.SampleValues | WaveformChangeType.SampleCount);
             }
             return errorCode;
         }
@@ -717,7 +717,7 @@ namespace NationalInstruments.RFmx.PulseMX.Internal
                 
                 errorCode = TestForError(RFmxPulseMXNativeMethods.FetchFrequencyTrace(InstrHandle, selectorString, timeout, out t0, out dt, ref frequencyData, arraySizeOut, out arraySizeIn));
                 frequencySink.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dt), new PrecisionTimeSpan(t0)));
-                frequencySink.OnChanged(0, frequency.SampleCount, (WaveformChangeType)((int) WaveformChangeType.SampleValues | (int) WaveformChangeType.SampleCount));
+                frequencySink.OnChanged(0, frequency.SampleCount, WaveformChangeType.SampleValues | WaveformChangeType.SampleCount);
             }
             return errorCode;
         }
@@ -745,7 +745,7 @@ namespace NationalInstruments.RFmx.PulseMX.Internal
                 
                 errorCode = TestForError(RFmxPulseMXNativeMethods.FetchPhaseWrappedTrace(InstrHandle, selectorString, timeout, out t0, out dt, ref wrappedPhaseData, arraySizeOut, out arraySizeIn));
                 wrappedPhaseSink.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dt), new PrecisionTimeSpan(t0)));
-                wrappedPhaseSink.OnChanged(0, wrappedPhase.SampleCount, (WaveformChangeType)((int) WaveformChangeType.SampleValues | (int) WaveformChangeType.SampleCount));
+                wrappedPhaseSink.OnChanged(0, wrappedPhase.SampleCount, WaveformChangeType.SampleValues | WaveformChangeType.SampleCount);
             }
             return errorCode;
         }
@@ -783,11 +783,11 @@ namespace NationalInstruments.RFmx.PulseMX.Internal
                 
                 errorCode = TestForError(RFmxPulseMXNativeMethods.FetchBurstSelectedPositionStabilityTrace(InstrHandle, selectorString, timeout, out t0, out dt, ref pulseAmplitudeStabilityRawData, ref pulsePhaseStabilityRawData, ref pulseTotalStabilityRawData, arraySizeOut, out arraySizeInput));
                 pulseAmplitudeStabilitySink.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dt), new PrecisionTimeSpan(t0)));
-                pulseAmplitudeStabilitySink.OnChanged(0, pulseAmplitudeStability.SampleCount, (WaveformChangeType)((int) WaveformChangeType.SampleValues | (int) WaveformChangeType.SampleCount));
+                pulseAmplitudeStabilitySink.OnChanged(0, pulseAmplitudeStability.SampleCount, WaveformChangeType.SampleValues | WaveformChangeType.SampleCount);
                 pulsePhaseStabilitySink.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dt), new PrecisionTimeSpan(t0)));
-                pulsePhaseStabilitySink.OnChanged(0, pulsePhaseStability.SampleCount, (WaveformChangeType)((int) WaveformChangeType.SampleValues | (int) WaveformChangeType.SampleCount));
+                pulsePhaseStabilitySink.OnChanged(0, pulsePhaseStability.SampleCount, WaveformChangeType.SampleValues | WaveformChangeType.SampleCount);
                 pulseTotalStabilitySink.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dt), new PrecisionTimeSpan(t0)));
-                pulseTotalStabilitySink.OnChanged(0, pulseTotalStability.SampleCount, (WaveformChangeType)((int) WaveformChangeType.SampleValues | (int) WaveformChangeType.SampleCount));
+                pulseTotalStabilitySink.OnChanged(0, pulseTotalStability.SampleCount, WaveformChangeType.SampleValues | WaveformChangeType.SampleCount);
             }
             return errorCode;
         }
@@ -825,11 +825,11 @@ namespace NationalInstruments.RFmx.PulseMX.Internal
                 
                 errorCode = TestForError(RFmxPulseMXNativeMethods.FetchMultipleMeasurementPointsStabilityTrace(InstrHandle, selectorString, timeout, out t0, out dt, ref pulseAverageAmplitudeStabilityRawData, ref pulseAveragePhaseStabilityRawData, ref pulseAverageTotalStabilityRawData, arraySizeOut, out arraySizeInput));
                 pulseAverageAmplitudeStabilitySink.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dt), new PrecisionTimeSpan(t0)));
-                pulseAverageAmplitudeStabilitySink.OnChanged(0, pulseAverageAmplitudeStability.SampleCount, (WaveformChangeType)((int) WaveformChangeType.SampleValues | (int) WaveformChangeType.SampleCount));
+                pulseAverageAmplitudeStabilitySink.OnChanged(0, pulseAverageAmplitudeStability.SampleCount, WaveformChangeType.SampleValues | WaveformChangeType.SampleCount);
                 pulseAveragePhaseStabilitySink.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dt), new PrecisionTimeSpan(t0)));
-                pulseAveragePhaseStabilitySink.OnChanged(0, pulseAveragePhaseStability.SampleCount, (WaveformChangeType)((int) WaveformChangeType.SampleValues | (int) WaveformChangeType.SampleCount));
+                pulseAveragePhaseStabilitySink.OnChanged(0, pulseAveragePhaseStability.SampleCount, WaveformChangeType.SampleValues | WaveformChangeType.SampleCount);
                 pulseAverageTotalStabilitySink.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dt), new PrecisionTimeSpan(t0)));
-                pulseAverageTotalStabilitySink.OnChanged(0, pulseAverageTotalStability.SampleCount, (WaveformChangeType)((int) WaveformChangeType.SampleValues | (int) WaveformChangeType.SampleCount));
+                pulseAverageTotalStabilitySink.OnChanged(0, pulseAverageTotalStability.SampleCount, WaveformChangeType.SampleValues | WaveformChangeType.SampleCount);
             }
             return errorCode;
         }
@@ -867,11 +867,11 @@ namespace NationalInstruments.RFmx.PulseMX.Internal
                 
                 errorCode = TestForError(RFmxPulseMXNativeMethods.FetchIntrapulseStabilityTrace(InstrHandle, selectorString, timeout, out t0, out dt, ref intrapulseAmplitudeStabilityRawData, ref intrapulsePhaseStabilityRawData, ref intrapulseTotalStabilityRawData, arraySizeOut, out arraySizeInput));
                 intrapulseAmplitudeStabilitySink.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dt), new PrecisionTimeSpan(t0)));
-                intrapulseAmplitudeStabilitySink.OnChanged(0, intrapulseAmplitudeStability.SampleCount, (WaveformChangeType)((int) WaveformChangeType.SampleValues | (int) WaveformChangeType.SampleCount));
+                intrapulseAmplitudeStabilitySink.OnChanged(0, intrapulseAmplitudeStability.SampleCount, WaveformChangeType.SampleValues | WaveformChangeType.SampleCount);
                 intrapulsePhaseStabilitySink.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dt), new PrecisionTimeSpan(t0)));
-                intrapulsePhaseStabilitySink.OnChanged(0, intrapulsePhaseStability.SampleCount, (WaveformChangeType)((int) WaveformChangeType.SampleValues | (int) WaveformChangeType.SampleCount));
+                intrapulsePhaseStabilitySink.OnChanged(0, intrapulsePhaseStability.SampleCount, WaveformChangeType.SampleValues | WaveformChangeType.SampleCount);
                 intrapulseTotalStabilitySink.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dt), new PrecisionTimeSpan(t0)));
-                intrapulseTotalStabilitySink.OnChanged(0, intrapulseTotalStability.SampleCount, (WaveformChangeType)((int) WaveformChangeType.SampleValues | (int) WaveformChangeType.SampleCount));
+                intrapulseTotalStabilitySink.OnChanged(0, intrapulseTotalStability.SampleCount, WaveformChangeType.SampleValues | WaveformChangeType.SampleCount);
             }
             return errorCode;
         }
@@ -909,11 +909,11 @@ namespace NationalInstruments.RFmx.PulseMX.Internal
                 
                 errorCode = TestForError(RFmxPulseMXNativeMethods.FetchBurstIntrapulseStabilityTrace(InstrHandle, selectorString, timeout, out t0, out dt, ref intrapulseAverageAmplitudeStabilityRawData, ref intrapulseAveragePhaseStabilityRawData, ref intrapulseAverageTotalStabilityRawData, arraySizeOut, out arraySizeInput));
                 intrapulseAverageAmplitudeStabilitySink.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dt), new PrecisionTimeSpan(t0)));
-                intrapulseAverageAmplitudeStabilitySink.OnChanged(0, intrapulseAverageAmplitudeStability.SampleCount, (WaveformChangeType)((int) WaveformChangeType.SampleValues | (int) WaveformChangeType.SampleCount));
+                intrapulseAverageAmplitudeStabilitySink.OnChanged(0, intrapulseAverageAmplitudeStability.SampleCount, WaveformChangeType.SampleValues | WaveformChangeType.SampleCount);
                 intrapulseAveragePhaseStabilitySink.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dt), new PrecisionTimeSpan(t0)));
-                intrapulseAveragePhaseStabilitySink.OnChanged(0, intrapulseAveragePhaseStability.SampleCount, (WaveformChangeType)((int) WaveformChangeType.SampleValues | (int) WaveformChangeType.SampleCount));
+                intrapulseAveragePhaseStabilitySink.OnChanged(0, intrapulseAveragePhaseStability.SampleCount, WaveformChangeType.SampleValues | WaveformChangeType.SampleCount);
                 intrapulseAverageTotalStabilitySink.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dt), new PrecisionTimeSpan(t0)));
-                intrapulseAverageTotalStabilitySink.OnChanged(0, intrapulseAverageTotalStability.SampleCount, (WaveformChangeType)((int) WaveformChangeType.SampleValues | (int) WaveformChangeType.SampleCount));
+                intrapulseAverageTotalStabilitySink.OnChanged(0, intrapulseAverageTotalStability.SampleCount, WaveformChangeType.SampleValues | WaveformChangeType.SampleCount);
             }
             return errorCode;
         }
@@ -940,7 +940,7 @@ namespace NationalInstruments.RFmx.PulseMX.Internal
                 
                 errorCode = TestForError(RFmxPulseMXNativeMethods.FetchTimeSidelobeTrace(InstrHandle, selectorString, timeout, out t0, out dt, ref timeSidelobeData, arraySizeOut, out arraySizeIn));
                 timeSidelobeSink.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dt), new PrecisionTimeSpan(t0)));
-                timeSidelobeSink.OnChanged(0, timeSidelobe.SampleCount, (WaveformChangeType)((int) WaveformChangeType.SampleValues | (int) WaveformChangeType.SampleCount));
+                timeSidelobeSink.OnChanged(0, timeSidelobe.SampleCount, WaveformChangeType.SampleValues | WaveformChangeType.SampleCount);
             }
             return errorCode;
         }
