@@ -205,25 +205,25 @@ namespace NationalInstruments.RFmx.PulseMX.Internal
         {
             // A negative return is an error code. It goes back unchanged, and no buffer is
             // allocated.
-            int defaultValue = RFmxPulse_GetAttributeString(instrumentHandle, selectorString, attributeID, 0, null);
+            int status = RFmxPulse_GetAttributeString(instrumentHandle, selectorString, attributeID, 0, null);
 
-            if (defaultValue < 0)
+            if (status < 0)
             {
                 // On error the out string is null rather than empty, so callers have to test for
                 // null before using it.
                 attrVal = null;
-                return defaultValue;
+                return status;
             }
 
             // The capacity comes from the first call's return value. If the attribute changes
             // between the two calls, the second call sees a buffer sized for the old value.
-            StringBuilder attrValDotNetString = new StringBuilder(defaultValue);
-            defaultValue = RFmxPulse_GetAttributeString(instrumentHandle, selectorString, attributeID, defaultValue, attrValDotNetString);
+            StringBuilder attrValDotNetString = new StringBuilder(status);
+            status = RFmxPulse_GetAttributeString(instrumentHandle, selectorString, attributeID, status, attrValDotNetString);
             attrVal = attrValDotNetString.ToString();
 
             // The second call's status is returned even when the first call succeeded, so a
             // failure on the fill pass still reaches the caller.
-            return defaultValue;
+            return status;
         }
 
         internal static int GetAttributeF64(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, int attributeID, out double attrVal)
@@ -312,19 +312,19 @@ namespace NationalInstruments.RFmx.PulseMX.Internal
 
             // Size query. A zero buffer size with a null builder asks only for the code and the
             // length needed for the text.
-            int defaultValue = RFmxPulse_GetError(instrumentHandle, out errorCode, 0, null);
+            int status = RFmxPulse_GetError(instrumentHandle, out errorCode, 0, null);
             // When errorCode is zero there is nothing to describe. The second call is skipped and
             // the description stays empty.
-            if (defaultValue >= 0 && errorCode != 0)
+            if (status >= 0 && errorCode != 0)
             {
-                StringBuilder errorDescriptionDotNetString = new StringBuilder(defaultValue);
+                StringBuilder errorDescriptionDotNetString = new StringBuilder(status);
                 // errorCode is written again by this call, so the code returned is the one read
                 // together with the text.
-                defaultValue = RFmxPulse_GetError(instrumentHandle, out errorCode, defaultValue, errorDescriptionDotNetString);
+                status = RFmxPulse_GetError(instrumentHandle, out errorCode, status, errorDescriptionDotNetString);
                 errorDescription = errorDescriptionDotNetString.ToString();
             }
 
-            return defaultValue;
+            return status;
         }
 
         /// <summary>
@@ -335,17 +335,17 @@ namespace NationalInstruments.RFmx.PulseMX.Internal
         {
             errorDescription = String.Empty;
 
-            int defaultValue = RFmxPulse_GetErrorString(instrumentHandle, errorCode, 0, null);
+            int status = RFmxPulse_GetErrorString(instrumentHandle, errorCode, 0, null);
             // Unlike GetError, this does not check for a zero code, so the text for code zero is
             // also fetched.
-            if (defaultValue >= 0)
+            if (status >= 0)
             {
-                StringBuilder errorDescriptionDotNetString = new StringBuilder(defaultValue);
-                defaultValue = RFmxPulse_GetErrorString(instrumentHandle, errorCode, defaultValue, errorDescriptionDotNetString);
+                StringBuilder errorDescriptionDotNetString = new StringBuilder(status);
+                status = RFmxPulse_GetErrorString(instrumentHandle, errorCode, status, errorDescriptionDotNetString);
                 errorDescription = errorDescriptionDotNetString.ToString();
             }
 
-            return defaultValue;
+            return status;
         }
 
         #region Misc
@@ -387,9 +387,9 @@ namespace NationalInstruments.RFmx.PulseMX.Internal
         internal static int CheckMeasurementStatus(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, out bool isDone)
         {
             int isDoneDotNetValue;
-            int defaultValue = RFmxPulse_CheckMeasurementStatus(instrumentHandle, selectorString, out isDoneDotNetValue);
+            int status = RFmxPulse_CheckMeasurementStatus(instrumentHandle, selectorString, out isDoneDotNetValue);
             isDone = Convert.ToBoolean(isDoneDotNetValue);
-            return defaultValue;
+            return status;
         }
 
         internal static int ClearAllNamedResults(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString)
@@ -637,20 +637,20 @@ namespace NationalInstruments.RFmx.PulseMX.Internal
 
             // Size query with a null buffer and a zero size. defaultResultExists is set here and
             // then set again by the second call.
-            int defaultValue = RFmxPulse_GetAllNamedResultNames(instrumentHandle, selectorString, null, resultNamesBufferSize, out actualResultNamesSize, out defaultResultExists);
-            if (defaultValue < 0)
+            int status = RFmxPulse_GetAllNamedResultNames(instrumentHandle, selectorString, null, resultNamesBufferSize, out actualResultNamesSize, out defaultResultExists);
+            if (status < 0)
             {
                 // On error resultNames is null, matching GetAttributeString.
                 resultNames = null;
-                return defaultValue;
+                return status;
             }
 
             StringBuilder resultNamesDotNet = new StringBuilder(actualResultNamesSize);
             // resultNamesBufferSize is reused here to receive the actual size from the second
             // call. Its value is not read afterwards.
-            defaultValue = RFmxPulse_GetAllNamedResultNames(instrumentHandle, selectorString, resultNamesDotNet, actualResultNamesSize, out resultNamesBufferSize, out defaultResultExists);
+            status = RFmxPulse_GetAllNamedResultNames(instrumentHandle, selectorString, resultNamesDotNet, actualResultNamesSize, out resultNamesBufferSize, out defaultResultExists);
             resultNames = resultNamesDotNet.ToString();
-            return defaultValue;
+            return status;
         }
 
         #endregion
