@@ -983,12 +983,11 @@ namespace NationalInstruments.RFmx.PulseMX.Internal
             return returnValue;
         }
         
-        internal static string[] SplitStringByComma(string commaSeperatedString)
+        internal static string[] SplitStringByComma(string commaSeparatedString)
         {
             // A null input throws a NullReferenceException here. Whitespace around a name is kept,
             // because only empty entries are removed.
-            string[]  items = commaSeperatedString.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-            return items;
+            return commaSeparatedString.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
         }
         #endregion
     }

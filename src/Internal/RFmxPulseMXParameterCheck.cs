@@ -57,7 +57,7 @@ namespace NationalInstruments.RFmx.PulseMX.Internal
         /// other non-empty array must match it. For lengths {3, null, 0, 3} the result is 3, while
         /// {3, 4} throws. The result is 0 when there is no non-empty array.
         /// </summary>
-        internal static int ValidateArrayParameterSizesAreEqual(string[] arrayParamterNames, params Array[] arrayParameters)
+        internal static int ValidateArrayParameterSizesAreEqual(string[] arrayParameterNames, params Array[] arrayParameters)
         {
             int arraySize = 0;
             int expectedArraySize = -1;
@@ -73,7 +73,7 @@ namespace NationalInstruments.RFmx.PulseMX.Internal
                     }
                     else if (element.Length != expectedArraySize)
                     {
-                        throw RFmxPulseMXExceptionBuilder.ArraySizeMismatch(GetNonNullArrayParameterNames(arrayParamterNames, arrayParameters));
+                        throw RFmxPulseMXExceptionBuilder.ArraySizeMismatch(GetNonNullArrayParameterNames(arrayParameterNames, arrayParameters));
                     }
                 }
             }
@@ -81,7 +81,7 @@ namespace NationalInstruments.RFmx.PulseMX.Internal
             return arraySize;
         }
 
-        private static string GetNonNullArrayParameterNames(string[] arrayParamterNames, Array[] arrayParameters)
+        private static string GetNonNullArrayParameterNames(string[] arrayParameterNames, Array[] arrayParameters)
         {
             System.Text.StringBuilder sb = new StringBuilder();
             for (int i = 0; i < arrayParameters.Length; i++)
@@ -91,7 +91,7 @@ namespace NationalInstruments.RFmx.PulseMX.Internal
                     // Names are matched to arrays by index, so the names array must be at least as
                     // long as the arrays passed in. Empty arrays that are not null are still
                     // listed.
-                    sb.AppendFormat("{0}{1}", arrayParamterNames[i], ",");
+                    sb.AppendFormat("{0}{1}", arrayParameterNames[i], ",");
                 }
             }
             if (sb.Length > 0)
